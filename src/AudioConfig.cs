@@ -1,0 +1,37 @@
+using System.Windows.Forms;
+using System.Xml;
+using BridaFen.SymSuite.Utility;
+
+namespace BridaFen.SymSuite.Config.DVMRe
+{
+	public class AudioConfig
+	{
+		private WRConfigControl _configControl;
+
+		public AudioConfig(WRConfigControl configControl)
+		{
+			this._configControl=configControl;
+		}
+
+		#region "GetAudioConfigData"
+		internal void GetAudioConfigData()
+		{
+			
+			// A value of "1" selects On and "0" selects Off. Any other value leaves both radio
+			// buttons as they were. The Audio node must exist, or this throws.
+			XmlNode RecordOptions=this._configControl.GetNode("//ParamElement[@name='Audio']");
+
+			if(RecordOptions.Attributes.GetNamedItem("value").Value=="1")
+			{
+				this._configControl.rbnAudioOn.Checked=true;
+			}
+			else if(RecordOptions.Attributes.GetNamedItem("value").Value=="0")
+			{
+				this._configControl.rbnAudioOff.Checked=true;
+			}
+		}
+		
+		#endregion
+
+	}
+}
