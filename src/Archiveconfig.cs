@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using System.Xml;
-using BridaFen.SymSuite.Utility;
 
 namespace BridaFen.SymSuite.Config.DVMRe
 {

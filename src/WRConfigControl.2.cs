@@ -11,7 +11,7 @@ namespace BridaFen.SymSuite.Config.DVMRe
 
         /// <summary>
         /// Copies the relay states into XmlDoc, checks the five server addresses, and sends the
-        /// whole document through _saveDataHandler only if every address passed. Each address is
+        /// whole document through _saveXmlToDevice only if every address passed. Each address is
         /// checked even after an earlier one fails, so every bad field gets an error mark in one
         /// click.
         /// </summary>
@@ -169,7 +169,7 @@ namespace BridaFen.SymSuite.Config.DVMRe
                     // written by the other event handlers since loading, not only the fields
                     // checked above. A false return and a thrown exception both reach the user as
                     // a failure, and the cursor returns to Default on each path.
-                    if (_saveDataHandler(XmlDoc.OuterXml))
+                    if (_saveXmlToDevice(XmlDoc.OuterXml))
                     {
                         MessageBox.Show("Data has been sent successfully");
                         this.Cursor = Cursors.Default;

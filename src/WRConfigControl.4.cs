@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Xml;
-using BridaFen.SymSuite.Utility;
 
 namespace BridaFen.SymSuite.Config.DVMRe
 {
@@ -10,7 +9,6 @@ namespace BridaFen.SymSuite.Config.DVMRe
 	/// </summary>
     public partial class WRConfigControl: System.Windows.Forms.UserControl
     {
-        internal System.Windows.Forms.ComboBox cmbMacroEvent;
         internal System.Xml.XmlDocument XmlDoc;
 
         #region " Code Behind set node attributes "

@@ -8,7 +8,7 @@ namespace BridaFen.SymSuite.Config.DVMRe
   /// Windows Forms user control holding the settings panel. No field below has an initializer, so
   /// every reference field starts as null until something assigns it.
   /// </summary>
-  public class WRConfigControl : UserControl
+  public partial class WRConfigControl : UserControl
   {
     /// <summary>
     /// Internal, so any type in the same assembly can read or replace this string; it starts as

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Xml;
 using System.Net.NetworkInformation;
-using BridaFen.SymSuite.Config.Sys;
 
 namespace BridaFen.SymSuite.Config.DVMRe
 {
