@@ -628,11 +628,11 @@ namespace BridaFen.SymSuite.Config.DVMRe
 		}
 
 		/// <summary>
-		/// An empty string counts as numeric, because no character fails the digit test.
+		/// An empty string is not numeric, so an address with an empty part is invalid.
 		/// </summary>
 		private bool isNumeric(string strText)
 		{
-			bool Numeric=true;
+			bool Numeric=strText.Length>0;
 			char[] chars = strText.ToCharArray();
 			foreach( char c in chars)
 			{
