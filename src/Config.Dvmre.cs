@@ -662,24 +662,26 @@ namespace BridaFen.SymSuite.Config.DVMRe {
         #region Camera TL & Event Config Event Handler
         private void rbnCameraTL_CheckedChanged(object sender, EventArgs e)
         {
-            // Only TimelapseCamera is written here; EventCamera keeps whatever value it already
-            // holds.
+            // Time-lapse alone: TimelapseCamera is set and EventCamera is cleared.
             SetNode(@"//GroupElement[@name='Record']/" +
                 @"ParamElement[@name='TimelapseCamera']","1");
+            SetNode(@"//GroupElement[@name='Record']/" +
+                @"ParamElement[@name='EventCamera']", "0");
         }
 
         private void rbnCameraEvent_CheckedChanged(object sender, EventArgs e)
         {
-            // Only EventCamera is written here; TimelapseCamera keeps whatever value it already
-            // holds.
+            // Event alone: EventCamera is set and TimelapseCamera is cleared.
             SetNode(@"//GroupElement[@name='Record']/" +
                 @"ParamElement[@name='EventCamera']", "1");
+            SetNode(@"//GroupElement[@name='Record']/" +
+                @"ParamElement[@name='TimelapseCamera']", "0");
         }
 
         private void rbnCameraEventTL_CheckedChanged(object sender, EventArgs e)
         {
-            // This handler writes the two parameters that rbnCameraTL and rbnCameraEvent each
-            // write alone, both set to "1", with TimelapseCamera first.
+            // Both modes: TimelapseCamera and EventCamera are both set to "1", TimelapseCamera
+            // first.
             SetNode(@"//GroupElement[@name='Record']/" +
                 @"ParamElement[@name='TimelapseCamera']", "1");
             SetNode(@"//GroupElement[@name='Record']/" +

@@ -608,9 +608,9 @@ namespace BridaFen.SymSuite.Config.DVMRe
 				// single failure is enough to make the result false.
 				for(int i=0;i<4;i++)
 				{
-					if(isNumeric(sIpAddress[i]))
+					long octet;
+					if(isNumeric(sIpAddress[i]) && long.TryParse(sIpAddress[i], out octet))
 					{
-						long octet= System.Convert.ToInt64(sIpAddress[i]);
 					
 						if( octet<0 || 256<=octet  )
 						{

@@ -21,8 +21,8 @@ namespace BridaFen.SymSuite.Config.DVMRe
 		/// </summary>
 		internal void GetMacroConfig()
 		{		
-			// Setting Text on the combo box selects the item with this exact text if the list has
-			// one. Otherwise the string is shown as free text.
+			// Setting Text on the combo box selects the item with this exact text; the list has
+			// no free text.
 			_configControl.cmbMacroEvent.Text = "Event1";
 		}
 	}
@@ -237,8 +237,8 @@ namespace BridaFen.SymSuite.Config.DVMRe
 		internal void GetMacroLink()
 		{
 			// Each MacroLink value is copied as raw text into the matching combo box. The text is
-			// not checked against the combo box items, so a value that is not in the list still
-			// shows as typed text.
+			// not checked against the combo box items, so a value that is not in the list is not
+			// shown.
 			XmlNode alarm0 = _configControl.GetNode("//GroupElement[@name='MacroLink']/ParamElement[@name='Alarm1']");
             _configControl.cmbAlarm1.Text = alarm0.Attributes.GetNamedItem("value").Value;
 			XmlNode alarm1 = _configControl.GetNode("//GroupElement[@name='MacroLink']/ParamElement[@name='Alarm2']");

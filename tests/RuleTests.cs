@@ -13,6 +13,7 @@ namespace DVMRe.Tests
         [InlineData("10.0.0.1.2")]
         [InlineData("10.0.0.256")]
         [InlineData("10.0.a.1")]
+        [InlineData("10.0.0.99999999999999999999")]
         public void OK_RefusesAMalformedAddress(string address)
         {
             using (var host = new Host())
@@ -29,6 +30,7 @@ namespace DVMRe.Tests
         /// <summary>
         /// Showing another entry checks other buttons in the radio groups that it reloads; the
         /// button cleared writes its code first, the one checked last, so each entry keeps its own.
+        /// Part of an entry's name, as typed, chooses nothing.
         /// </summary>
         [Fact]
         public void ChoosingEachEntryInASelector_LeavesTheStoredCodesAsInTheFile()
@@ -42,6 +44,7 @@ namespace DVMRe.Tests
                     {
                         selector.SelectedItem = entry;
                     }
+                    selector.Text = selector.Text.Substring(0, 2);
                 }
                 Assert.True(c.rbnActivityDetection.Checked && c.rbnRejectionMed.Checked && c.rbnDetectionRelay1.Checked);
                 Assert.True(c.rbnActionRelayNone.Checked && c.rbnIntrusionAnd.Checked && c.rbnFreezeYes.Checked);
