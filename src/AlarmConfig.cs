@@ -438,7 +438,7 @@ namespace BridaFen.SymSuite.Config.DVMRe
 			}
 			else if(almMode.Attributes.GetNamedItem("value").Value == "1")
 			{
-				_configControl.rbnTransperentAlarm.Checked = true;
+				_configControl.rbnTransparentAlarm.Checked = true;
 			}
 			else if(almMode.Attributes.GetNamedItem("value").Value == "2")
 			{

@@ -158,14 +158,14 @@ namespace BridaFen.SymSuite.Config.DVMRe
             // Every rate table is declared as Control[] because only Text is written. Position i
             // maps to XML "Camera{i+1}", so order matters here too.
             Control[] cmbTLRRCamera = {
-                _configControl.cmbCmaera1TLRR, _configControl.cmbCmaera2TLRR,
-                _configControl.cmbCmaera3TLRR, _configControl.cmbCmaera4TLRR,
-                _configControl.cmbCmaera5TLRR, _configControl.cmbCmaera6TLRR,
-                _configControl.cmbCmaera7TLRR, _configControl.cmbCmaera8TLRR,
-                _configControl.cmbCmaera9TLRR, _configControl.cmbCmaera10TLRR,
-                _configControl.cmbCmaera11TLRR, _configControl.cmbCmaera12TLRR,
-                _configControl.cmbCmaera13TLRR, _configControl.cmbCmaera14TLRR,
-                _configControl.cmbCmaera15TLRR, _configControl.cmbCmaera16TLRR };
+                _configControl.cmbCamera1TLRR, _configControl.cmbCamera2TLRR,
+                _configControl.cmbCamera3TLRR, _configControl.cmbCamera4TLRR,
+                _configControl.cmbCamera5TLRR, _configControl.cmbCamera6TLRR,
+                _configControl.cmbCamera7TLRR, _configControl.cmbCamera8TLRR,
+                _configControl.cmbCamera9TLRR, _configControl.cmbCamera10TLRR,
+                _configControl.cmbCamera11TLRR, _configControl.cmbCamera12TLRR,
+                _configControl.cmbCamera13TLRR, _configControl.cmbCamera14TLRR,
+                _configControl.cmbCamera15TLRR, _configControl.cmbCamera16TLRR };
             for (int i = 0; i < 16; i++)
             {
                 XmlNode Camera = _configControl.GetNode("//GroupElement[@name='TimelapseRecordRate']/ParamElement[@name='Camera"+(i+1)+"']");

@@ -291,7 +291,7 @@ namespace BridaFen.SymSuite.Config.DVMRe
 		/// Writes the alarm-link combo text, the same value cmbAlarmLink_SelectedIndexChanged
 		/// writes, under the detection camera's LinktoAlarm entry.
 		/// </summary>
-		private void txtDetectionAlarmLink_TextChanged(object sender, System.EventArgs e)
+		private void cmbAlarmLink_TextChanged(object sender, System.EventArgs e)
 		{
 			string CameraNumber = cmbDetectionCamera.Text;
 			if (CameraNumber.Length > 0 && !CameraNumber.Equals("0"))
@@ -424,14 +424,14 @@ namespace BridaFen.SymSuite.Config.DVMRe
 		}
 
 		/// <summary>
-		/// Writes the Camera1 time-lapse rate from cmbCmaera1TLRR, the same pattern the Camera2 to
+		/// Writes the Camera1 time-lapse rate from cmbCamera1TLRR, the same pattern the Camera2 to
 		/// Camera16 handlers follow.
 		/// </summary>
-		private void cmbCmaeraTLRR_SelectedIndexChanged(object sender, System.EventArgs e)
+		private void cmbCamera1TLRR_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
 			// Rate elements are named "Camera1" to "Camera16". They are not keyed by combo text as
 			// the detection settings are. SetRecordRate turns the shown rate into the stored form.
-			SetNode("//GroupElement[@name='TimelapseRecordRate']/ParamElement[@name='Camera1']", SetRecordRate(cmbCmaera1TLRR.Text));
+			SetNode("//GroupElement[@name='TimelapseRecordRate']/ParamElement[@name='Camera1']", SetRecordRate(cmbCamera1TLRR.Text));
 
 		}
 
@@ -479,9 +479,9 @@ namespace BridaFen.SymSuite.Config.DVMRe
 
 		/// <summary>
 		/// MacroLink entries have fixed names, Alarm1 to Alarm16, one per combo. Each combo's text
-		/// is stored as is. This handler serves cmbAlarm1.
+		/// is stored as is.
 		/// </summary>
-		private void comboBox1_SelectedIndexChanged(object sender, System.EventArgs e)
+		private void cmbAlarm1_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
 			SetNode("//GroupElement[@name='MacroLink']/ParamElement[@name='Alarm1']", cmbAlarm1.Text);
 		}
@@ -584,79 +584,79 @@ namespace BridaFen.SymSuite.Config.DVMRe
 			}
 		}
 
-		private void cmbCmaera2TLRR_SelectedIndexChanged(object sender, System.EventArgs e)
+		private void cmbCamera2TLRR_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			SetNode("//GroupElement[@name='TimelapseRecordRate']/ParamElement[@name='Camera2']", SetRecordRate(cmbCmaera2TLRR.Text));
+			SetNode("//GroupElement[@name='TimelapseRecordRate']/ParamElement[@name='Camera2']", SetRecordRate(cmbCamera2TLRR.Text));
 		}
 
-		private void cmbCmaera3TLRR_SelectedIndexChanged(object sender, System.EventArgs e)
+		private void cmbCamera3TLRR_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			SetNode("//GroupElement[@name='TimelapseRecordRate']/ParamElement[@name='Camera3']", SetRecordRate(cmbCmaera3TLRR.Text));
+			SetNode("//GroupElement[@name='TimelapseRecordRate']/ParamElement[@name='Camera3']", SetRecordRate(cmbCamera3TLRR.Text));
 		}
 
-		private void cmbCmaera4TLRR_SelectedIndexChanged(object sender, System.EventArgs e)
+		private void cmbCamera4TLRR_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			SetNode("//GroupElement[@name='TimelapseRecordRate']/ParamElement[@name='Camera4']", SetRecordRate(cmbCmaera4TLRR.Text));
+			SetNode("//GroupElement[@name='TimelapseRecordRate']/ParamElement[@name='Camera4']", SetRecordRate(cmbCamera4TLRR.Text));
 		}
 
-		private void cmbCmaera5TLRR_SelectedIndexChanged(object sender, System.EventArgs e)
+		private void cmbCamera5TLRR_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			SetNode("//GroupElement[@name='TimelapseRecordRate']/ParamElement[@name='Camera5']", SetRecordRate(cmbCmaera5TLRR.Text));
+			SetNode("//GroupElement[@name='TimelapseRecordRate']/ParamElement[@name='Camera5']", SetRecordRate(cmbCamera5TLRR.Text));
 		}
 
-		private void cmbCmaera6TLRR_SelectedIndexChanged(object sender, System.EventArgs e)
+		private void cmbCamera6TLRR_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			SetNode("//GroupElement[@name='TimelapseRecordRate']/ParamElement[@name='Camera6']", SetRecordRate(cmbCmaera6TLRR.Text));
+			SetNode("//GroupElement[@name='TimelapseRecordRate']/ParamElement[@name='Camera6']", SetRecordRate(cmbCamera6TLRR.Text));
 		}
 
-		private void cmbCmaera7TLRR_SelectedIndexChanged(object sender, System.EventArgs e)
+		private void cmbCamera7TLRR_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			SetNode("//GroupElement[@name='TimelapseRecordRate']/ParamElement[@name='Camera7']", SetRecordRate(cmbCmaera7TLRR.Text));
+			SetNode("//GroupElement[@name='TimelapseRecordRate']/ParamElement[@name='Camera7']", SetRecordRate(cmbCamera7TLRR.Text));
 		}
 
-		private void cmbCmaera8TLRR_SelectedIndexChanged(object sender, System.EventArgs e)
+		private void cmbCamera8TLRR_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			SetNode("//GroupElement[@name='TimelapseRecordRate']/ParamElement[@name='Camera8']", SetRecordRate(cmbCmaera8TLRR.Text));
+			SetNode("//GroupElement[@name='TimelapseRecordRate']/ParamElement[@name='Camera8']", SetRecordRate(cmbCamera8TLRR.Text));
 		}
 
-		private void cmbCmaera9TLRR_SelectedIndexChanged(object sender, System.EventArgs e)
+		private void cmbCamera9TLRR_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			SetNode("//GroupElement[@name='TimelapseRecordRate']/ParamElement[@name='Camera9']", SetRecordRate(cmbCmaera9TLRR.Text));
+			SetNode("//GroupElement[@name='TimelapseRecordRate']/ParamElement[@name='Camera9']", SetRecordRate(cmbCamera9TLRR.Text));
 		}
 
-		private void cmbCmaera10TLRR_SelectedIndexChanged(object sender, System.EventArgs e)
+		private void cmbCamera10TLRR_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			SetNode("//GroupElement[@name='TimelapseRecordRate']/ParamElement[@name='Camera10']", SetRecordRate(cmbCmaera10TLRR.Text));
+			SetNode("//GroupElement[@name='TimelapseRecordRate']/ParamElement[@name='Camera10']", SetRecordRate(cmbCamera10TLRR.Text));
 		}
 
-		private void cmbCmaera11TLRR_SelectedIndexChanged(object sender, System.EventArgs e)
+		private void cmbCamera11TLRR_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			SetNode("//GroupElement[@name='TimelapseRecordRate']/ParamElement[@name='Camera11']", SetRecordRate(cmbCmaera11TLRR.Text));
+			SetNode("//GroupElement[@name='TimelapseRecordRate']/ParamElement[@name='Camera11']", SetRecordRate(cmbCamera11TLRR.Text));
 		}
 
-		private void cmbCmaera12TLRR_SelectedIndexChanged(object sender, System.EventArgs e)
+		private void cmbCamera12TLRR_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			SetNode("//GroupElement[@name='TimelapseRecordRate']/ParamElement[@name='Camera12']", SetRecordRate(cmbCmaera12TLRR.Text));
+			SetNode("//GroupElement[@name='TimelapseRecordRate']/ParamElement[@name='Camera12']", SetRecordRate(cmbCamera12TLRR.Text));
 		}
 
-		private void cmbCmaera13TLRR_SelectedIndexChanged(object sender, System.EventArgs e)
+		private void cmbCamera13TLRR_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			SetNode("//GroupElement[@name='TimelapseRecordRate']/ParamElement[@name='Camera13']", SetRecordRate(cmbCmaera13TLRR.Text));
+			SetNode("//GroupElement[@name='TimelapseRecordRate']/ParamElement[@name='Camera13']", SetRecordRate(cmbCamera13TLRR.Text));
 		}
 
-		private void cmbCmaera14TLRR_SelectedIndexChanged(object sender, System.EventArgs e)
+		private void cmbCamera14TLRR_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			SetNode("//GroupElement[@name='TimelapseRecordRate']/ParamElement[@name='Camera14']", SetRecordRate(cmbCmaera14TLRR.Text));
+			SetNode("//GroupElement[@name='TimelapseRecordRate']/ParamElement[@name='Camera14']", SetRecordRate(cmbCamera14TLRR.Text));
 		}
 
-		private void cmbCmaera15TLRR_SelectedIndexChanged(object sender, System.EventArgs e)
+		private void cmbCamera15TLRR_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			SetNode("//GroupElement[@name='TimelapseRecordRate']/ParamElement[@name='Camera15']", SetRecordRate(cmbCmaera15TLRR.Text));
+			SetNode("//GroupElement[@name='TimelapseRecordRate']/ParamElement[@name='Camera15']", SetRecordRate(cmbCamera15TLRR.Text));
 		}
 
-		private void cmbCmaera16TLRR_SelectedIndexChanged(object sender, System.EventArgs e)
+		private void cmbCamera16TLRR_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			SetNode("//GroupElement[@name='TimelapseRecordRate']/ParamElement[@name='Camera16']", SetRecordRate(cmbCmaera16TLRR.Text));
+			SetNode("//GroupElement[@name='TimelapseRecordRate']/ParamElement[@name='Camera16']", SetRecordRate(cmbCamera16TLRR.Text));
 		}
 
 		/// <summary>

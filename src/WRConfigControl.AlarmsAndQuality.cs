@@ -449,7 +449,7 @@ namespace BridaFen.SymSuite.Config.DVMRe {
                 @"ParamElement[@name='AlarmMode']", "0");
         }
 
-        private void rbnTransperentAlarm_CheckedChanged(object sender, EventArgs e)
+        private void rbnTransparentAlarm_CheckedChanged(object sender, EventArgs e)
         {
             SetNode(@"//GroupElement[@name='AlarmSetup']/" +
                 @"ParamElement[@name='AlarmMode']", "1");
@@ -1021,13 +1021,13 @@ namespace BridaFen.SymSuite.Config.DVMRe {
         private void rbnTCPVidLossEnable_CheckedChanged(Object sender, System.EventArgs e)
         {
             // The button names in this group are inconsistent (rbnTCPVidLossEnable pairs with
-            // rbnVLNotifyDisable). Pairs are matched by the NotifyVidLoss parameter they write, 1
+            // rbnTCPVLNotifyDisable). Pairs are matched by the NotifyVidLoss parameter they write, 1
             // = notify and 0 = don't.
             SetNode(@"//GroupElement[@name='TCPNotification']/" +
                 @"ParamElement[@name='NotifyVidLoss']", "1");
         }
 
-        private void rbnVLNotifyDisable_CheckedChanged(Object sender, System.EventArgs e)
+        private void rbnTCPVLNotifyDisable_CheckedChanged(Object sender, System.EventArgs e)
         {
             SetNode(@"//GroupElement[@name='TCPNotification']/" +
                 @"ParamElement[@name='NotifyVidLoss']", "0");
@@ -1035,14 +1035,14 @@ namespace BridaFen.SymSuite.Config.DVMRe {
         #endregion TCP Notification video loss Config Event Handler
 
         #region TCP Notification Alarm Config Event Handler
-        private void rbnALMNotifyEnable_CheckedChanged(Object sender, System.EventArgs e)
+        private void rbnTCPALMNotifyEnable_CheckedChanged(Object sender, System.EventArgs e)
         {
             // NotifyAlarm in TCPNotification: 1 = send, 0 = don't.
             SetNode(@"//GroupElement[@name='TCPNotification']/" +
                 @"ParamElement[@name='NotifyAlarm']", "1");
         }
 
-        private void rbnALMNotifyDisable_CheckedChanged(Object sender, System.EventArgs e)
+        private void rbnTCPALMNotifyDisable_CheckedChanged(Object sender, System.EventArgs e)
         {
             SetNode(@"//GroupElement[@name='TCPNotification']/" +
                 @"ParamElement[@name='NotifyAlarm']", "0");
@@ -1050,14 +1050,14 @@ namespace BridaFen.SymSuite.Config.DVMRe {
         #endregion TCP Notification Alarm Config Event Handler
 
         #region TCP Notification Recording Config Event Handler
-        private void rbnRecNotifyEnable_CheckedChanged(Object sender, System.EventArgs e)
+        private void rbnTCPRecNotifyEnable_CheckedChanged(Object sender, System.EventArgs e)
         {
             // NotifyRecord in TCPNotification: 1 = send, 0 = don't.
             SetNode(@"//GroupElement[@name='TCPNotification']/" +
                 @"ParamElement[@name='NotifyRecord']", "1");
         }
 
-        private void rbnRecNotifyDisable_CheckedChanged(Object sender, System.EventArgs e)
+        private void rbnTCPRecNotifyDisable_CheckedChanged(Object sender, System.EventArgs e)
         {
             SetNode(@"//GroupElement[@name='TCPNotification']/" +
                 @"ParamElement[@name='NotifyRecord']", "0");
@@ -1065,14 +1065,14 @@ namespace BridaFen.SymSuite.Config.DVMRe {
         #endregion TCP Notification Recording Config Event Handler
 
         #region TCP Notification Archive Config Event Handler
-        private void rbnArchiveNotifyEnable_CheckedChanged(Object sender, System.EventArgs e)
+        private void rbnTCPArchiveNotifyEnable_CheckedChanged(Object sender, System.EventArgs e)
         {
             // NotifyArchive is a separate switch from the ArchiveAlarms setting in AlarmSetup.
             SetNode(@"//GroupElement[@name='TCPNotification']/" +
                 @"ParamElement[@name='NotifyArchive']", "1");
         }
 
-        private void rbnArchiveNotifyDisable_CheckedChanged(Object sender, System.EventArgs e)
+        private void rbnTCPArchiveNotifyDisable_CheckedChanged(Object sender, System.EventArgs e)
         {
             SetNode(@"//GroupElement[@name='TCPNotification']/" +
                 @"ParamElement[@name='NotifyArchive']", "0");
@@ -1080,14 +1080,14 @@ namespace BridaFen.SymSuite.Config.DVMRe {
         #endregion TCP Notification Archive Config Event Handler
 
         #region TCP Notification Menu Access Config Event Handler
-        private void rbnMnuAccessNotifyEnable_CheckedChanged(Object sender, System.EventArgs e)
+        private void rbnTCPMnuAccessNotifyEnable_CheckedChanged(Object sender, System.EventArgs e)
         {
             // NotifyMenuAccess in TCPNotification: 1 = send, 0 = don't.
             SetNode(@"//GroupElement[@name='TCPNotification']/" +
                 @"ParamElement[@name='NotifyMenuAccess']", "1");
         }
 
-        private void rbnMnuAccessNotifyDisable_CheckedChanged(Object sender, System.EventArgs e)
+        private void rbnTCPMnuAccessNotifyDisable_CheckedChanged(Object sender, System.EventArgs e)
         {
             SetNode(@"//GroupElement[@name='TCPNotification']/" +
                 @"ParamElement[@name='NotifyMenuAccess']", "0");
@@ -1095,14 +1095,14 @@ namespace BridaFen.SymSuite.Config.DVMRe {
         #endregion TCP Notification Menu Access Config Event Handler
 
         #region TCP Notification Powerup Config Event Handler
-        private void rbnPowerupNotifyEnable_CheckedChanged(Object sender, System.EventArgs e)
+        private void rbnTCPPowerupNotifyEnable_CheckedChanged(Object sender, System.EventArgs e)
         {
             // NotifyPowerup in TCPNotification: 1 = send, 0 = don't.
             SetNode(@"//GroupElement[@name='TCPNotification']/" +
                 @"ParamElement[@name='NotifyPowerup']", "1");
         }
 
-        private void rbnPowerupNotifyDisable_CheckedChanged(Object sender, System.EventArgs e)
+        private void rbnTCPPowerupNotifyDisable_CheckedChanged(Object sender, System.EventArgs e)
         {
             SetNode(@"//GroupElement[@name='TCPNotification']/" +
                 @"ParamElement[@name='NotifyPowerup']", "0");
@@ -1110,14 +1110,14 @@ namespace BridaFen.SymSuite.Config.DVMRe {
         #endregion TCP Notification Powerup Config Event Handler
 
         #region TCP Notification Connection Config Event Handler
-        private void rbnConNotifyEnable_CheckedChanged(Object sender, System.EventArgs e)
+        private void rbnTCPConNotifyEnable_CheckedChanged(Object sender, System.EventArgs e)
         {
             // NotifyConnection in TCPNotification: 1 = send, 0 = don't.
             SetNode(@"//GroupElement[@name='TCPNotification']/" +
                 @"ParamElement[@name='NotifyConnection']", "1");
         }
 
-        private void rbnConNotifyDisable_CheckedChanged(Object sender, System.EventArgs e)
+        private void rbnTCPConNotifyDisable_CheckedChanged(Object sender, System.EventArgs e)
         {
             SetNode(@"//GroupElement[@name='TCPNotification']/" +
                 @"ParamElement[@name='NotifyConnection']", "0");

@@ -39,7 +39,7 @@ namespace BridaFen.SymSuite.Config.DVMRe
         
         }
 
-        private void radioButton6_CheckedChanged( object sender, System.EventArgs e )
+        private void rbnAlmDisable_CheckedChanged( object sender, System.EventArgs e )
         {
             SetNode( "//GroupElement[@name='EmailNotification']/ParamElement[@name='NotifyAlarm']", "0" );
         }

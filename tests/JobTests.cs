@@ -31,7 +31,7 @@ namespace DVMRe.Tests
                 Assert.Equal("recorder", c.txtEmailUser1.Text);
                 Assert.Equal("5", c.cmbTCPMinutes.Text);
                 Assert.True(c.rbnRecQualityCam3High.Checked);
-                Assert.Equal("7.5", c.cmbCmaera1TLRR.Text);
+                Assert.Equal("7.5", c.cmbCamera1TLRR.Text);
                 Assert.Equal("20", c.cmbAlmRecordrate.Text);
                 Assert.Equal("Mon", c.cmbMacroDay.Text);
                 Assert.True(c.rbnCam2DetectionDisable.Checked);
@@ -218,8 +218,8 @@ namespace DVMRe.Tests
                 c.cmbPreeventDuration.SelectedItem = "9";
                 c.cmbPostEventDuration.SelectedItem = 90;
                 c.rbnRecQualityCam5High.Checked = true;
-                c.cmbCmaera1TLRR.SelectedItem = "1.5";
-                c.cmbCmaera5TLRR.SelectedItem = "0.93";
+                c.cmbCamera1TLRR.SelectedItem = "1.5";
+                c.cmbCamera5TLRR.SelectedItem = "0.93";
                 c.cmbCamera9ARR.SelectedItem = "3.7";
                 c.cmbCamera16ERR.SelectedItem = "0.15";
                 Assert.Equal(new[] { "0", "1", "5", "0", "1", "1", "11", "9", "90", "2", "10", "12", "6", "20" }, new[] {
