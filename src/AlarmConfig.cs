@@ -42,166 +42,165 @@ namespace BridaFen.SymSuite.Config.DVMRe
 		internal void GetAlarmEnable()
 		{
 			// The paths select ParamElement children of the GroupElement named AlarmEnable, using
-			// the names Alarm1 to Alarm16. Local variable alarmN holds input N+1, so alarm0 does
-			// not exist here and alarm15 reads Alarm16.
-			XmlNode alarm = _configControl.GetNode("//GroupElement[@name='AlarmEnable']/ParamElement[@name='Alarm1']");
+			// the names Alarm1 to Alarm16. Local variable alarmN reads AlarmN.
+			XmlNode alarm1 = _configControl.GetNode("//GroupElement[@name='AlarmEnable']/ParamElement[@name='Alarm1']");
 			// The value is compared as a string. Only exactly "1" or exactly "0" changes the radio
 			// pair. Anything else, such as " 1" or "true", leaves both buttons as they were, so an
 			// earlier load can still show through.
-			if(alarm.Attributes.GetNamedItem("value").Value == "1")
+			if(alarm1.Attributes.GetNamedItem("value").Value == "1")
 			{
 				_configControl.rbnAlarm1Enable.Checked = true;
 			}
-			else if(alarm.Attributes.GetNamedItem("value").Value == "0")
+			else if(alarm1.Attributes.GetNamedItem("value").Value == "0")
 			{
 				_configControl.rbnAlarm1Disable.Checked = true;
 			}
 
-			XmlNode alarm1 = _configControl.GetNode("//GroupElement[@name='AlarmEnable']/ParamElement[@name='Alarm2']");
-			if(alarm1.Attributes.GetNamedItem("value").Value == "1")
+			XmlNode alarm2 = _configControl.GetNode("//GroupElement[@name='AlarmEnable']/ParamElement[@name='Alarm2']");
+			if(alarm2.Attributes.GetNamedItem("value").Value == "1")
 			{
 				_configControl.rbnAlarm2Enable.Checked = true;
 			}
-			else if(alarm1.Attributes.GetNamedItem("value").Value == "0")
+			else if(alarm2.Attributes.GetNamedItem("value").Value == "0")
 			{
 				_configControl.rbnAlarm2Disable.Checked = true;
 			}
 
-			XmlNode alarm2 = _configControl.GetNode("//GroupElement[@name='AlarmEnable']/ParamElement[@name='Alarm3']");
-			if(alarm2.Attributes.GetNamedItem("value").Value == "1")
+			XmlNode alarm3 = _configControl.GetNode("//GroupElement[@name='AlarmEnable']/ParamElement[@name='Alarm3']");
+			if(alarm3.Attributes.GetNamedItem("value").Value == "1")
 			{
 				_configControl.rbnAlarm3Enable.Checked = true;
 			}
-			else if(alarm2.Attributes.GetNamedItem("value").Value == "0")
+			else if(alarm3.Attributes.GetNamedItem("value").Value == "0")
 			{
 				_configControl.rbnAlarm3Disable.Checked = true;
 			}
 
-			XmlNode alarm3 = _configControl.GetNode("//GroupElement[@name='AlarmEnable']/ParamElement[@name='Alarm4']");
-			if(alarm3.Attributes.GetNamedItem("value").Value == "1")
+			XmlNode alarm4 = _configControl.GetNode("//GroupElement[@name='AlarmEnable']/ParamElement[@name='Alarm4']");
+			if(alarm4.Attributes.GetNamedItem("value").Value == "1")
 			{
 				_configControl.rbnAlarm4Enable.Checked = true;
 			}
-			else if(alarm3.Attributes.GetNamedItem("value").Value == "0")
+			else if(alarm4.Attributes.GetNamedItem("value").Value == "0")
 			{
 				_configControl.rbnAlarm4Disable.Checked = true;
 			}
 
-			XmlNode alarm4 = _configControl.GetNode("//GroupElement[@name='AlarmEnable']/ParamElement[@name='Alarm5']");
-			if(alarm4.Attributes.GetNamedItem("value").Value == "1")
+			XmlNode alarm5 = _configControl.GetNode("//GroupElement[@name='AlarmEnable']/ParamElement[@name='Alarm5']");
+			if(alarm5.Attributes.GetNamedItem("value").Value == "1")
 			{
 				_configControl.rbnAlarm5Enable.Checked = true;
 			}
-			else if(alarm4.Attributes.GetNamedItem("value").Value == "0")
+			else if(alarm5.Attributes.GetNamedItem("value").Value == "0")
 			{
 				_configControl.rbnAlarm5Disable.Checked = true;
 			}
 
-			XmlNode alarm5 = _configControl.GetNode("//GroupElement[@name='AlarmEnable']/ParamElement[@name='Alarm6']");
-			if(alarm5.Attributes.GetNamedItem("value").Value == "1")
+			XmlNode alarm6 = _configControl.GetNode("//GroupElement[@name='AlarmEnable']/ParamElement[@name='Alarm6']");
+			if(alarm6.Attributes.GetNamedItem("value").Value == "1")
 			{
 				_configControl.rbnAlarm6Enable.Checked = true;
 			}
-			else if(alarm5.Attributes.GetNamedItem("value").Value == "0")
+			else if(alarm6.Attributes.GetNamedItem("value").Value == "0")
 			{
 				_configControl.rbnAlarm6Disable.Checked = true;
 			}
 
-			XmlNode alarm6 = _configControl.GetNode("//GroupElement[@name='AlarmEnable']/ParamElement[@name='Alarm7']");
-			if(alarm6.Attributes.GetNamedItem("value").Value == "1")
+			XmlNode alarm7 = _configControl.GetNode("//GroupElement[@name='AlarmEnable']/ParamElement[@name='Alarm7']");
+			if(alarm7.Attributes.GetNamedItem("value").Value == "1")
 			{
 				_configControl.rbnAlarm7Enable.Checked = true;
 			}
-			else if(alarm6.Attributes.GetNamedItem("value").Value == "0")
+			else if(alarm7.Attributes.GetNamedItem("value").Value == "0")
 			{
 				_configControl.rbnAlarm7Disable.Checked = true;
 			}
 
-			XmlNode alarm7 = _configControl.GetNode("//GroupElement[@name='AlarmEnable']/ParamElement[@name='Alarm8']");
-			if(alarm7.Attributes.GetNamedItem("value").Value == "1")
+			XmlNode alarm8 = _configControl.GetNode("//GroupElement[@name='AlarmEnable']/ParamElement[@name='Alarm8']");
+			if(alarm8.Attributes.GetNamedItem("value").Value == "1")
 			{
 				_configControl.rbnAlarm8Enable.Checked = true;
 			}
-			else if(alarm7.Attributes.GetNamedItem("value").Value == "0")
+			else if(alarm8.Attributes.GetNamedItem("value").Value == "0")
 			{
 				_configControl.rbnAlarm8Disable.Checked = true;
 			}
-			XmlNode alarm8 = _configControl.GetNode("//GroupElement[@name='AlarmEnable']/ParamElement[@name='Alarm9']");
-			if(alarm8.Attributes.GetNamedItem("value").Value == "1")
+			XmlNode alarm9 = _configControl.GetNode("//GroupElement[@name='AlarmEnable']/ParamElement[@name='Alarm9']");
+			if(alarm9.Attributes.GetNamedItem("value").Value == "1")
 			{
 				_configControl.rbnAlarm9Enable.Checked = true;
 			}
-			else if(alarm8.Attributes.GetNamedItem("value").Value == "0")
+			else if(alarm9.Attributes.GetNamedItem("value").Value == "0")
 			{
 				_configControl.rbnAlarm9Disable.Checked = true;
 			}
 
-			XmlNode alarm9 = _configControl.GetNode("//GroupElement[@name='AlarmEnable']/ParamElement[@name='Alarm10']");
-			if(alarm9.Attributes.GetNamedItem("value").Value == "1")
+			XmlNode alarm10 = _configControl.GetNode("//GroupElement[@name='AlarmEnable']/ParamElement[@name='Alarm10']");
+			if(alarm10.Attributes.GetNamedItem("value").Value == "1")
 			{
 				_configControl.rbnAlarm10Enable.Checked = true;
 			}
-			else if(alarm9.Attributes.GetNamedItem("value").Value == "0")
+			else if(alarm10.Attributes.GetNamedItem("value").Value == "0")
 			{
 				_configControl.rbnAlarm10Disable.Checked = true;
 			}
 
-			XmlNode alarm10 = _configControl.GetNode("//GroupElement[@name='AlarmEnable']/ParamElement[@name='Alarm11']");
-			if(alarm10.Attributes.GetNamedItem("value").Value == "1")
+			XmlNode alarm11 = _configControl.GetNode("//GroupElement[@name='AlarmEnable']/ParamElement[@name='Alarm11']");
+			if(alarm11.Attributes.GetNamedItem("value").Value == "1")
 			{
 				_configControl.rbnAlarm11Enable.Checked = true;
 			}
-			else if(alarm10.Attributes.GetNamedItem("value").Value == "0")
+			else if(alarm11.Attributes.GetNamedItem("value").Value == "0")
 			{
 				_configControl.rbnAlarm11Disable.Checked = true;
 			}
 
-			XmlNode alarm11 = _configControl.GetNode("//GroupElement[@name='AlarmEnable']/ParamElement[@name='Alarm12']");
-			if(alarm11.Attributes.GetNamedItem("value").Value == "1")
+			XmlNode alarm12 = _configControl.GetNode("//GroupElement[@name='AlarmEnable']/ParamElement[@name='Alarm12']");
+			if(alarm12.Attributes.GetNamedItem("value").Value == "1")
 			{
 				_configControl.rbnAlarm12Enable.Checked = true;
 			}
-			else if(alarm11.Attributes.GetNamedItem("value").Value == "0")
+			else if(alarm12.Attributes.GetNamedItem("value").Value == "0")
 			{
 				_configControl.rbnAlarm12Disable.Checked = true;
 			}
 
-			XmlNode alarm12 = _configControl.GetNode("//GroupElement[@name='AlarmEnable']/ParamElement[@name='Alarm13']");
-			if(alarm12.Attributes.GetNamedItem("value").Value == "1")
+			XmlNode alarm13 = _configControl.GetNode("//GroupElement[@name='AlarmEnable']/ParamElement[@name='Alarm13']");
+			if(alarm13.Attributes.GetNamedItem("value").Value == "1")
 			{
 				_configControl.rbnAlarm13Enable.Checked = true;
 			}
-			else if(alarm12.Attributes.GetNamedItem("value").Value == "0")
+			else if(alarm13.Attributes.GetNamedItem("value").Value == "0")
 			{
 				_configControl.rbnAlarm13Disable.Checked = true;
 			}
 
-			XmlNode alarm13 = _configControl.GetNode("//GroupElement[@name='AlarmEnable']/ParamElement[@name='Alarm14']");
-			if(alarm13.Attributes.GetNamedItem("value").Value == "1")
+			XmlNode alarm14 = _configControl.GetNode("//GroupElement[@name='AlarmEnable']/ParamElement[@name='Alarm14']");
+			if(alarm14.Attributes.GetNamedItem("value").Value == "1")
 			{
 				_configControl.rbnAlarm14Enable.Checked = true;
 			}
-			else if(alarm13.Attributes.GetNamedItem("value").Value == "0")
+			else if(alarm14.Attributes.GetNamedItem("value").Value == "0")
 			{
 				_configControl.rbnAlarm14Disable.Checked = true;
 			}
 
-			XmlNode alarm14 = _configControl.GetNode("//GroupElement[@name='AlarmEnable']/ParamElement[@name='Alarm15']");
-			if(alarm14.Attributes.GetNamedItem("value").Value == "1")
+			XmlNode alarm15 = _configControl.GetNode("//GroupElement[@name='AlarmEnable']/ParamElement[@name='Alarm15']");
+			if(alarm15.Attributes.GetNamedItem("value").Value == "1")
 			{
 				_configControl.rbnAlarm15Enable.Checked = true;
 			}
-			else if(alarm14.Attributes.GetNamedItem("value").Value == "0")
+			else if(alarm15.Attributes.GetNamedItem("value").Value == "0")
 			{
 				_configControl.rbnAlarm15Disable.Checked = true;
 			}
 			
-			XmlNode alarm15 = _configControl.GetNode("//GroupElement[@name='AlarmEnable']/ParamElement[@name='Alarm16']");
-			if(alarm15.Attributes.GetNamedItem("value").Value == "1")
+			XmlNode alarm16 = _configControl.GetNode("//GroupElement[@name='AlarmEnable']/ParamElement[@name='Alarm16']");
+			if(alarm16.Attributes.GetNamedItem("value").Value == "1")
 			{
 				_configControl.rbnAlarm16Enable.Checked = true;
 			}
-			else if(alarm15.Attributes.GetNamedItem("value").Value == "0")
+			else if(alarm16.Attributes.GetNamedItem("value").Value == "0")
 			{
 				_configControl.rbnAlarm16Disable.Checked = true;
 			}
@@ -215,204 +214,203 @@ namespace BridaFen.SymSuite.Config.DVMRe
 			// Each MacroLink value is copied as raw text into the matching combo box. The text is
 			// not checked against the combo box items, so a value that is not in the list is not
 			// shown.
-			XmlNode alarm0 = _configControl.GetNode("//GroupElement[@name='MacroLink']/ParamElement[@name='Alarm1']");
-            _configControl.cmbAlarm1.Text = alarm0.Attributes.GetNamedItem("value").Value;
-			XmlNode alarm1 = _configControl.GetNode("//GroupElement[@name='MacroLink']/ParamElement[@name='Alarm2']");
-            _configControl.cmbAlarm2.Text = alarm1.Attributes.GetNamedItem("value").Value;
-			XmlNode alarm2 = _configControl.GetNode("//GroupElement[@name='MacroLink']/ParamElement[@name='Alarm3']");
-            _configControl.cmbAlarm3.Text = alarm2.Attributes.GetNamedItem("value").Value;
-			XmlNode alarm3 = _configControl.GetNode("//GroupElement[@name='MacroLink']/ParamElement[@name='Alarm4']");
-            _configControl.cmbAlarm4.Text = alarm3.Attributes.GetNamedItem("value").Value;
-			XmlNode alarm4 = _configControl.GetNode("//GroupElement[@name='MacroLink']/ParamElement[@name='Alarm5']");
-            _configControl.cmbAlarm5.Text = alarm4.Attributes.GetNamedItem("value").Value;
-			XmlNode alarm5 = _configControl.GetNode("//GroupElement[@name='MacroLink']/ParamElement[@name='Alarm6']");
-            _configControl.cmbAlarm6.Text = alarm5.Attributes.GetNamedItem("value").Value;
-			XmlNode alarm6 = _configControl.GetNode("//GroupElement[@name='MacroLink']/ParamElement[@name='Alarm7']");
-            _configControl.cmbAlarm7.Text = alarm6.Attributes.GetNamedItem("value").Value;
-			XmlNode alarm7 = _configControl.GetNode("//GroupElement[@name='MacroLink']/ParamElement[@name='Alarm8']");
-            _configControl.cmbAlarm8.Text = alarm7.Attributes.GetNamedItem("value").Value;
-			XmlNode alarm8 = _configControl.GetNode("//GroupElement[@name='MacroLink']/ParamElement[@name='Alarm9']");
-            _configControl.cmbAlarm9.Text = alarm8.Attributes.GetNamedItem("value").Value;
-			XmlNode alarm9 = _configControl.GetNode("//GroupElement[@name='MacroLink']/ParamElement[@name='Alarm10']");
-            _configControl.cmbAlarm10.Text = alarm9.Attributes.GetNamedItem("value").Value;
-			XmlNode alarm10 = _configControl.GetNode("//GroupElement[@name='MacroLink']/ParamElement[@name='Alarm11']");
-            _configControl.cmbAlarm11.Text = alarm10.Attributes.GetNamedItem("value").Value;
-			XmlNode alarm11 = _configControl.GetNode("//GroupElement[@name='MacroLink']/ParamElement[@name='Alarm12']");
-            _configControl.cmbAlarm12.Text = alarm11.Attributes.GetNamedItem("value").Value;
-			XmlNode alarm12 = _configControl.GetNode("//GroupElement[@name='MacroLink']/ParamElement[@name='Alarm13']");
-            _configControl.cmbAlarm13.Text = alarm12.Attributes.GetNamedItem("value").Value;
-			XmlNode alarm13 = _configControl.GetNode("//GroupElement[@name='MacroLink']/ParamElement[@name='Alarm14']");
-            _configControl.cmbAlarm14.Text = alarm13.Attributes.GetNamedItem("value").Value;
-			XmlNode alarm14 = _configControl.GetNode("//GroupElement[@name='MacroLink']/ParamElement[@name='Alarm15']");
-            _configControl.cmbAlarm15.Text = alarm14.Attributes.GetNamedItem("value").Value;
-			XmlNode alarm15 = _configControl.GetNode("//GroupElement[@name='MacroLink']/ParamElement[@name='Alarm16']");
-            _configControl.cmbAlarm16.Text = alarm15.Attributes.GetNamedItem("value").Value;
+			XmlNode alarm1 = _configControl.GetNode("//GroupElement[@name='MacroLink']/ParamElement[@name='Alarm1']");
+            _configControl.cmbAlarm1.Text = alarm1.Attributes.GetNamedItem("value").Value;
+			XmlNode alarm2 = _configControl.GetNode("//GroupElement[@name='MacroLink']/ParamElement[@name='Alarm2']");
+            _configControl.cmbAlarm2.Text = alarm2.Attributes.GetNamedItem("value").Value;
+			XmlNode alarm3 = _configControl.GetNode("//GroupElement[@name='MacroLink']/ParamElement[@name='Alarm3']");
+            _configControl.cmbAlarm3.Text = alarm3.Attributes.GetNamedItem("value").Value;
+			XmlNode alarm4 = _configControl.GetNode("//GroupElement[@name='MacroLink']/ParamElement[@name='Alarm4']");
+            _configControl.cmbAlarm4.Text = alarm4.Attributes.GetNamedItem("value").Value;
+			XmlNode alarm5 = _configControl.GetNode("//GroupElement[@name='MacroLink']/ParamElement[@name='Alarm5']");
+            _configControl.cmbAlarm5.Text = alarm5.Attributes.GetNamedItem("value").Value;
+			XmlNode alarm6 = _configControl.GetNode("//GroupElement[@name='MacroLink']/ParamElement[@name='Alarm6']");
+            _configControl.cmbAlarm6.Text = alarm6.Attributes.GetNamedItem("value").Value;
+			XmlNode alarm7 = _configControl.GetNode("//GroupElement[@name='MacroLink']/ParamElement[@name='Alarm7']");
+            _configControl.cmbAlarm7.Text = alarm7.Attributes.GetNamedItem("value").Value;
+			XmlNode alarm8 = _configControl.GetNode("//GroupElement[@name='MacroLink']/ParamElement[@name='Alarm8']");
+            _configControl.cmbAlarm8.Text = alarm8.Attributes.GetNamedItem("value").Value;
+			XmlNode alarm9 = _configControl.GetNode("//GroupElement[@name='MacroLink']/ParamElement[@name='Alarm9']");
+            _configControl.cmbAlarm9.Text = alarm9.Attributes.GetNamedItem("value").Value;
+			XmlNode alarm10 = _configControl.GetNode("//GroupElement[@name='MacroLink']/ParamElement[@name='Alarm10']");
+            _configControl.cmbAlarm10.Text = alarm10.Attributes.GetNamedItem("value").Value;
+			XmlNode alarm11 = _configControl.GetNode("//GroupElement[@name='MacroLink']/ParamElement[@name='Alarm11']");
+            _configControl.cmbAlarm11.Text = alarm11.Attributes.GetNamedItem("value").Value;
+			XmlNode alarm12 = _configControl.GetNode("//GroupElement[@name='MacroLink']/ParamElement[@name='Alarm12']");
+            _configControl.cmbAlarm12.Text = alarm12.Attributes.GetNamedItem("value").Value;
+			XmlNode alarm13 = _configControl.GetNode("//GroupElement[@name='MacroLink']/ParamElement[@name='Alarm13']");
+            _configControl.cmbAlarm13.Text = alarm13.Attributes.GetNamedItem("value").Value;
+			XmlNode alarm14 = _configControl.GetNode("//GroupElement[@name='MacroLink']/ParamElement[@name='Alarm14']");
+            _configControl.cmbAlarm14.Text = alarm14.Attributes.GetNamedItem("value").Value;
+			XmlNode alarm15 = _configControl.GetNode("//GroupElement[@name='MacroLink']/ParamElement[@name='Alarm15']");
+            _configControl.cmbAlarm15.Text = alarm15.Attributes.GetNamedItem("value").Value;
+			XmlNode alarm16 = _configControl.GetNode("//GroupElement[@name='MacroLink']/ParamElement[@name='Alarm16']");
+            _configControl.cmbAlarm16.Text = alarm16.Attributes.GetNamedItem("value").Value;
 		}
 		/// <summary>
 		/// Sets the contact type, Open or Closed, for each of the sixteen alarm inputs.
 		/// </summary>
 		internal void GetAlarmInput()
 		{
-			// Variable inputN holds input N+1, and the first one has no number suffix. For
-			// example, input8 reads Alarm9 and drives the rbnAlarm9 controls.
-			XmlNode input = _configControl.GetNode("//GroupElement[@name='InputConfiguration']/ParamElement[@name='Alarm1']");
+			// Variable inputN reads AlarmN and drives the rbnAlarmN controls.
+			XmlNode input1 = _configControl.GetNode("//GroupElement[@name='InputConfiguration']/ParamElement[@name='Alarm1']");
 			// In this group "1" selects Open and "0" selects Closed. That is the reverse of the
 			// AlarmEnable group above, where "1" is the enabling choice. Keep the mapping as
 			// written when editing these blocks.
-			if(input.Attributes.GetNamedItem("value").Value == "1")
+			if(input1.Attributes.GetNamedItem("value").Value == "1")
 			{
 				_configControl.rbnAlarm1Open.Checked = true;		
 			}
-			else if(input.Attributes.GetNamedItem("value").Value == "0")
+			else if(input1.Attributes.GetNamedItem("value").Value == "0")
 			{
 				_configControl.rbnAlarm1Closed.Checked = true;
 			}
 			
-			XmlNode input1 = _configControl.GetNode("//GroupElement[@name='InputConfiguration']/ParamElement[@name='Alarm2']");
-			if(input1.Attributes.GetNamedItem("value").Value == "1")
+			XmlNode input2 = _configControl.GetNode("//GroupElement[@name='InputConfiguration']/ParamElement[@name='Alarm2']");
+			if(input2.Attributes.GetNamedItem("value").Value == "1")
 			{
 				_configControl.rbnAlarm2Open.Checked = true;
 			}
-			else if(input1.Attributes.GetNamedItem("value").Value == "0")
+			else if(input2.Attributes.GetNamedItem("value").Value == "0")
 			{
 				_configControl.rbnAlarm2Closed.Checked = true;
 			}
 
-			XmlNode input2 = _configControl.GetNode("//GroupElement[@name='InputConfiguration']/ParamElement[@name='Alarm3']");
-			if(input2.Attributes.GetNamedItem("value").Value == "1")
+			XmlNode input3 = _configControl.GetNode("//GroupElement[@name='InputConfiguration']/ParamElement[@name='Alarm3']");
+			if(input3.Attributes.GetNamedItem("value").Value == "1")
 			{
 				_configControl.rbnAlarm3Open.Checked = true;
 			}
-			else if(input2.Attributes.GetNamedItem("value").Value == "0")
+			else if(input3.Attributes.GetNamedItem("value").Value == "0")
 			{
 				_configControl.rbnAlarm3Closed.Checked = true;
 			}
 
-			XmlNode input3 = _configControl.GetNode("//GroupElement[@name='InputConfiguration']/ParamElement[@name='Alarm4']");
-			if(input3.Attributes.GetNamedItem("value").Value == "1")
+			XmlNode input4 = _configControl.GetNode("//GroupElement[@name='InputConfiguration']/ParamElement[@name='Alarm4']");
+			if(input4.Attributes.GetNamedItem("value").Value == "1")
 			{
 				_configControl.rbnAlarm4Open.Checked = true;
 			}
-			else if(input3.Attributes.GetNamedItem("value").Value == "0")
+			else if(input4.Attributes.GetNamedItem("value").Value == "0")
 			{
 				_configControl.rbnAlarm4Closed.Checked = true;
 			}
 
-			XmlNode input4 = _configControl.GetNode("//GroupElement[@name='InputConfiguration']/ParamElement[@name='Alarm5']");
-			if(input4.Attributes.GetNamedItem("value").Value == "1")
+			XmlNode input5 = _configControl.GetNode("//GroupElement[@name='InputConfiguration']/ParamElement[@name='Alarm5']");
+			if(input5.Attributes.GetNamedItem("value").Value == "1")
 			{
 				_configControl.rbnAlarm5Open.Checked = true;
 			}
-			else if(input4.Attributes.GetNamedItem("value").Value == "0")
+			else if(input5.Attributes.GetNamedItem("value").Value == "0")
 			{
 				_configControl.rbnAlarm5Closed.Checked = true;
 			}
 
-			XmlNode input5 = _configControl.GetNode("//GroupElement[@name='InputConfiguration']/ParamElement[@name='Alarm6']");
-			if(input5.Attributes.GetNamedItem("value").Value == "1")
+			XmlNode input6 = _configControl.GetNode("//GroupElement[@name='InputConfiguration']/ParamElement[@name='Alarm6']");
+			if(input6.Attributes.GetNamedItem("value").Value == "1")
 			{
 				_configControl.rbnAlarm6Open.Checked = true;
 			}
-			else if(input5.Attributes.GetNamedItem("value").Value == "0")
+			else if(input6.Attributes.GetNamedItem("value").Value == "0")
 			{
 				_configControl.rbnAlarm6Closed.Checked = true;
 			}
 
-			XmlNode input6 = _configControl.GetNode("//GroupElement[@name='InputConfiguration']/ParamElement[@name='Alarm7']");
-			if(input6.Attributes.GetNamedItem("value").Value == "1")
+			XmlNode input7 = _configControl.GetNode("//GroupElement[@name='InputConfiguration']/ParamElement[@name='Alarm7']");
+			if(input7.Attributes.GetNamedItem("value").Value == "1")
 			{
 				_configControl.rbnAlarm7Open.Checked = true;
 			}
-			else if(input6.Attributes.GetNamedItem("value").Value == "0")
+			else if(input7.Attributes.GetNamedItem("value").Value == "0")
 			{
 				_configControl.rbnAlarm7Closed.Checked = true;
 			}
 
-			XmlNode input7 = _configControl.GetNode("//GroupElement[@name='InputConfiguration']/ParamElement[@name='Alarm8']");
-			if(input7.Attributes.GetNamedItem("value").Value == "1")
+			XmlNode input8 = _configControl.GetNode("//GroupElement[@name='InputConfiguration']/ParamElement[@name='Alarm8']");
+			if(input8.Attributes.GetNamedItem("value").Value == "1")
 			{
 				_configControl.rbnAlarm8Open.Checked = true;
 			}
-			else if(input7.Attributes.GetNamedItem("value").Value == "0")
+			else if(input8.Attributes.GetNamedItem("value").Value == "0")
 			{
 				_configControl.rbnAlarm8Closed.Checked = true;
 			}
-			XmlNode input8 = _configControl.GetNode("//GroupElement[@name='InputConfiguration']/ParamElement[@name='Alarm9']");
-			if(input8.Attributes.GetNamedItem("value").Value == "1")
+			XmlNode input9 = _configControl.GetNode("//GroupElement[@name='InputConfiguration']/ParamElement[@name='Alarm9']");
+			if(input9.Attributes.GetNamedItem("value").Value == "1")
 			{
 				_configControl.rbnAlarm9Open.Checked = true;
 			}
-			else if(input8.Attributes.GetNamedItem("value").Value == "0")
+			else if(input9.Attributes.GetNamedItem("value").Value == "0")
 			{
 				_configControl.rbnAlarm9Closed.Checked = true;
 			}
 			
-			XmlNode input9 = _configControl.GetNode("//GroupElement[@name='InputConfiguration']/ParamElement[@name='Alarm10']");
-			if(input9.Attributes.GetNamedItem("value").Value == "1")
+			XmlNode input10 = _configControl.GetNode("//GroupElement[@name='InputConfiguration']/ParamElement[@name='Alarm10']");
+			if(input10.Attributes.GetNamedItem("value").Value == "1")
 			{
 				_configControl.rbnAlarm10Open.Checked = true;
 			}
-			else if(input9.Attributes.GetNamedItem("value").Value == "0")
+			else if(input10.Attributes.GetNamedItem("value").Value == "0")
 			{
 				_configControl.rbnAlarm10Closed.Checked = true;
 			}
 			
-			XmlNode input10 = _configControl.GetNode("//GroupElement[@name='InputConfiguration']/ParamElement[@name='Alarm11']");
-			if(input10.Attributes.GetNamedItem("value").Value == "1")
+			XmlNode input11 = _configControl.GetNode("//GroupElement[@name='InputConfiguration']/ParamElement[@name='Alarm11']");
+			if(input11.Attributes.GetNamedItem("value").Value == "1")
 			{
 				_configControl.rbnAlarm11Open.Checked = true;
 			}
-			else if(input10.Attributes.GetNamedItem("value").Value == "0")
+			else if(input11.Attributes.GetNamedItem("value").Value == "0")
 			{
 				_configControl.rbnAlarm11Closed.Checked = true;
 			}
 
-			XmlNode input11 = _configControl.GetNode("//GroupElement[@name='InputConfiguration']/ParamElement[@name='Alarm12']");
-			if(input11.Attributes.GetNamedItem("value").Value == "1")
+			XmlNode input12 = _configControl.GetNode("//GroupElement[@name='InputConfiguration']/ParamElement[@name='Alarm12']");
+			if(input12.Attributes.GetNamedItem("value").Value == "1")
 			{
 				_configControl.rbnAlarm12Open.Checked = true;
 			}
-			else if(input11.Attributes.GetNamedItem("value").Value == "0")
+			else if(input12.Attributes.GetNamedItem("value").Value == "0")
 			{
 				_configControl.rbnAlarm12Closed.Checked = true;
 			}
 
-			XmlNode input12 = _configControl.GetNode("//GroupElement[@name='InputConfiguration']/ParamElement[@name='Alarm13']");
-			if(input12.Attributes.GetNamedItem("value").Value == "1")
+			XmlNode input13 = _configControl.GetNode("//GroupElement[@name='InputConfiguration']/ParamElement[@name='Alarm13']");
+			if(input13.Attributes.GetNamedItem("value").Value == "1")
 			{
 				_configControl.rbnAlarm13Open.Checked = true;
 			}
-			else if(input12.Attributes.GetNamedItem("value").Value == "0")
+			else if(input13.Attributes.GetNamedItem("value").Value == "0")
 			{
 				_configControl.rbnAlarm13Closed.Checked = true;
 			}
 
-			XmlNode input13 = _configControl.GetNode("//GroupElement[@name='InputConfiguration']/ParamElement[@name='Alarm14']");
-			if(input13.Attributes.GetNamedItem("value").Value == "1")
+			XmlNode input14 = _configControl.GetNode("//GroupElement[@name='InputConfiguration']/ParamElement[@name='Alarm14']");
+			if(input14.Attributes.GetNamedItem("value").Value == "1")
 			{
 				_configControl.rbnAlarm14Open.Checked = true;
 			}
-			else if(input13.Attributes.GetNamedItem("value").Value == "0")
+			else if(input14.Attributes.GetNamedItem("value").Value == "0")
 			{
 				_configControl.rbnAlarm14Closed.Checked = true;
 			}
 
-			XmlNode input14 = _configControl.GetNode("//GroupElement[@name='InputConfiguration']/ParamElement[@name='Alarm15']");
-			if(input14.Attributes.GetNamedItem("value").Value == "1")
+			XmlNode input15 = _configControl.GetNode("//GroupElement[@name='InputConfiguration']/ParamElement[@name='Alarm15']");
+			if(input15.Attributes.GetNamedItem("value").Value == "1")
 			{
 				_configControl.rbnAlarm15Open.Checked = true;
 			}
-			else if(input14.Attributes.GetNamedItem("value").Value == "0")
+			else if(input15.Attributes.GetNamedItem("value").Value == "0")
 			{
 				_configControl.rbnAlarm15Closed.Checked = true;
 			}
 			
-			XmlNode input15 = _configControl.GetNode("//GroupElement[@name='InputConfiguration']/ParamElement[@name='Alarm16']");
-			if(input15.Attributes.GetNamedItem("value").Value == "1")
+			XmlNode input16 = _configControl.GetNode("//GroupElement[@name='InputConfiguration']/ParamElement[@name='Alarm16']");
+			if(input16.Attributes.GetNamedItem("value").Value == "1")
 			{
 				_configControl.rbnAlarm16Open.Checked = true;
 			}
-			else if(input15.Attributes.GetNamedItem("value").Value == "0")
+			else if(input16.Attributes.GetNamedItem("value").Value == "0")
 			{
 				_configControl.rbnAlarm16Closed.Checked = true;
 			}
@@ -514,8 +512,8 @@ namespace BridaFen.SymSuite.Config.DVMRe
 			_configControl.cmbVidLossCamera.Text = "Camera1";
 			 // PreAlarmDuration is shown exactly as stored in the combo box text. It is not parsed
 			 // as a number, so units and range are whatever the file holds.
-			 XmlNode alarm= _configControl.GetNode("//GroupElement[@name='AlarmSetup']/ParamElement[@name='PreAlarmDuration']");
-            _configControl.cmbPreAlarmTime.Text = alarm.Attributes.GetNamedItem("value").Value;
+			 XmlNode preAlarm= _configControl.GetNode("//GroupElement[@name='AlarmSetup']/ParamElement[@name='PreAlarmDuration']");
+            _configControl.cmbPreAlarmTime.Text = preAlarm.Attributes.GetNamedItem("value").Value;
 			// ArchiveAlarms is "1" to enable and "0" to disable. Other values leave the pair
 			// unchanged.
 			XmlNode arch= _configControl.GetNode("//GroupElement[@name='AlarmSetup']/ParamElement[@name='ArchiveAlarms']");

@@ -18,13 +18,13 @@ namespace BridaFen.SymSuite.Config.DVMRe
 			
 			// A value of "1" selects On and "0" selects Off. Any other value leaves both radio
 			// buttons as they were. The Audio node must exist, or this throws.
-			XmlNode RecordOptions=this._configControl.GetNode("//ParamElement[@name='Audio']");
+			XmlNode Audio=this._configControl.GetNode("//ParamElement[@name='Audio']");
 
-			if(RecordOptions.Attributes.GetNamedItem("value").Value=="1")
+			if(Audio.Attributes.GetNamedItem("value").Value=="1")
 			{
 				this._configControl.rbnAudioOn.Checked=true;
 			}
-			else if(RecordOptions.Attributes.GetNamedItem("value").Value=="0")
+			else if(Audio.Attributes.GetNamedItem("value").Value=="0")
 			{
 				this._configControl.rbnAudioOff.Checked=true;
 			}

@@ -22,17 +22,17 @@ namespace BridaFen.SymSuite.Config.DVMRe
 			// Language codes map as follows: 0 is English, 1 is French and 2 is German. Any other
 			// value leaves the current selection unchanged. The ChangeLanguage node must exist and
 			// carry a value attribute.
-			XmlNode RecordFallback=this._configControl.GetNode("//ParamElement[@name='ChangeLanguage']");
+			XmlNode ChangeLanguage=this._configControl.GetNode("//ParamElement[@name='ChangeLanguage']");
 
-			if(RecordFallback.Attributes.GetNamedItem("value").Value=="0")
+			if(ChangeLanguage.Attributes.GetNamedItem("value").Value=="0")
 			{
 				this._configControl.rbnEnglish.Checked=true;
 			}
-			else if(RecordFallback.Attributes.GetNamedItem("value").Value=="1")
+			else if(ChangeLanguage.Attributes.GetNamedItem("value").Value=="1")
 			{
 				this._configControl.rbnFrench.Checked=true;
 			}
-			else if(RecordFallback.Attributes.GetNamedItem("value").Value=="2")
+			else if(ChangeLanguage.Attributes.GetNamedItem("value").Value=="2")
 			{
 				this._configControl.rbnGerman.Checked=true;
 			}

@@ -18,7 +18,7 @@ namespace BridaFen.SymSuite.Config.DVMRe
             _configControl = configControl;
         }
 
-        #region GetRecoedConfig
+        #region GetRecordConfig
      
         /// <summary>
         /// Fills every recording field on the screen from the loaded configuration. Each step reads
@@ -134,19 +134,19 @@ namespace BridaFen.SymSuite.Config.DVMRe
             // "Camera{i+1}". The loop bound must match the 16 entries in each array.
             for (int i = 0; i < 16; i++)
             {
-                XmlNode Cam1RecordQuality = _configControl.GetNode("//GroupElement[@name='RecordQuality']/ParamElement[@name='Camera" + (i + 1) + "']");
+                XmlNode RecordQuality = _configControl.GetNode("//GroupElement[@name='RecordQuality']/ParamElement[@name='Camera" + (i + 1) + "']");
                 // Stored quality codes are 2 = high, 1 = medium, 0 = standard. For any other value
                 // no button in that camera's group is set, so the previous selection stays on
                 // screen.
-                if (Cam1RecordQuality.Attributes.GetNamedItem("value").Value == "2")
+                if (RecordQuality.Attributes.GetNamedItem("value").Value == "2")
                 {
                     highQuality[i].Checked = true;
                 }
-                else if (Cam1RecordQuality.Attributes.GetNamedItem("value").Value == "1")
+                else if (RecordQuality.Attributes.GetNamedItem("value").Value == "1")
                 {
                     mediumQuality[i].Checked = true;
                 }
-                else if (Cam1RecordQuality.Attributes.GetNamedItem("value").Value == "0")
+                else if (RecordQuality.Attributes.GetNamedItem("value").Value == "0")
                 {
                     standardQuality[i].Checked = true;
                 }

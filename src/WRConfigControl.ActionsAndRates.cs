@@ -440,10 +440,10 @@ namespace BridaFen.SymSuite.Config.DVMRe
 		/// </summary>
 		private void cmbSensorSize_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			string senses = cmbDetectionCamera.Text;
-			if (senses.Length > 0 && !senses.Equals("0"))
+			string CameraNumber = cmbDetectionCamera.Text;
+			if (CameraNumber.Length > 0 && !CameraNumber.Equals("0"))
 			{
-				SetNode("//GroupElement[@name='TargetSensorSize']/ParamElement[@name='" + senses + "']", cmbSensorSize.Text);
+				SetNode("//GroupElement[@name='TargetSensorSize']/ParamElement[@name='" + CameraNumber + "']", cmbSensorSize.Text);
 			}
 		}
 		/// <summary>

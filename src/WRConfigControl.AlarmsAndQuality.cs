@@ -632,7 +632,7 @@ namespace BridaFen.SymSuite.Config.DVMRe {
         }
         #endregion Vid Loss Action Config Event Handler
 
-        #region Enable/Disalbe Archive Alarm Config Event Handler
+        #region Enable/Disable Archive Alarm Config Event Handler
         private void rbnArchiveAlarmEnable_CheckedChanged(object sender, EventArgs e)
         {
             // ArchiveAlarms is stored under AlarmSetup, not in a group of its own: 1 = enabled, 0
@@ -646,7 +646,7 @@ namespace BridaFen.SymSuite.Config.DVMRe {
             SetNode(@"//GroupElement[@name='AlarmSetup']/" +
                 @"ParamElement[@name='ArchiveAlarms']", "0");
         }
-        #endregion Enable/Disalbe Archive Alarm Config Event Handler
+        #endregion Enable/Disable Archive Alarm Config Event Handler
 
         #region Pre Alarm Time Config Event Handler
         private void cmbPreAlarmTime_SelectedIndexChanged(object sender, EventArgs e)

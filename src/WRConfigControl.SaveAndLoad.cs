@@ -19,7 +19,7 @@ namespace BridaFen.SymSuite.Config.DVMRe
         {
             // True means every check so far has passed. Any failing address sets it to false, and
             // the save below is then skipped.
-            bool error = true;
+            bool valid = true;
             #region Writing data to XML
 
             #region Alarm Setup
@@ -54,14 +54,14 @@ namespace BridaFen.SymSuite.Config.DVMRe
                 erpDeviceError.SetError(txtPrimaryServer, "Please enter valid IP address");
                 txtPrimaryServer.Clear();
                 txtPrimaryServer.Focus();
-                error = false;
+                valid = false;
             }
             else if (!ValidateIPAddress(txtPrimaryServer.Text))
             {
                 erpDeviceError.SetError(txtPrimaryServer, "Please enter a valid IP Address");
                 txtPrimaryServer.Clear();
                 txtPrimaryServer.Focus();
-                error = false;
+                valid = false;
             }
             else
             {
@@ -76,14 +76,14 @@ namespace BridaFen.SymSuite.Config.DVMRe
                 erpDeviceError.SetError(txtBackupServer, "Please enter valid IP address");
                 txtBackupServer.Clear();
                 txtBackupServer.Focus();
-                error = false;
+                valid = false;
             }
             else if (!ValidateIPAddress(txtBackupServer.Text))
             {
                 erpDeviceError.SetError(txtBackupServer, "Please enter a valid IP Address");
                 txtBackupServer.Clear();
                 txtBackupServer.Focus();
-                error = false;
+                valid = false;
             }
             else
             {
@@ -96,14 +96,14 @@ namespace BridaFen.SymSuite.Config.DVMRe
                 erpDeviceError.SetError(txtPrimaryHost, "Please enter valid IP address");
                 txtPrimaryHost.Clear();
                 txtPrimaryHost.Focus();
-                error = false;
+                valid = false;
             }
             else if (!ValidateIPAddress(txtPrimaryHost.Text))
             {
                 erpDeviceError.SetError(txtPrimaryHost, "Please enter a valid IP Address");
                 txtPrimaryHost.Clear();
                 txtPrimaryHost.Focus();
-                error = false;
+                valid = false;
             }
             else
             {
@@ -116,14 +116,14 @@ namespace BridaFen.SymSuite.Config.DVMRe
                 erpDeviceError.SetError(txtBackupHost, "Please enter valid IP address");
                 txtBackupHost.Clear();
                 txtBackupHost.Focus();
-                error = false;
+                valid = false;
             }
             else if (!ValidateIPAddress(txtBackupHost.Text))
             {
                 erpDeviceError.SetError(txtBackupHost, "Please enter a valid IP Address");
                 txtBackupHost.Clear();
                 txtBackupHost.Focus();
-                error = false;
+                valid = false;
             }
             else
             {
@@ -137,14 +137,14 @@ namespace BridaFen.SymSuite.Config.DVMRe
                 erpDeviceError.SetError(txtSMTPServer, "Please enter valid IP address");
                 txtSMTPServer.Clear();
                 txtSMTPServer.Focus();
-                error = false;
+                valid = false;
             }
             else if (!ValidateIPAddress(txtSMTPServer.Text))
             {
                 erpDeviceError.SetError(txtSMTPServer, "Please enter a valid IP Address");
                 txtSMTPServer.Clear();
                 txtSMTPServer.Focus();
-                error = false;
+                valid = false;
             }
             else
             {
@@ -158,9 +158,9 @@ namespace BridaFen.SymSuite.Config.DVMRe
 
             #region Save data in Db
 
-            #region Databse Handling
+            #region Database Handling
             // Save only when all five addresses passed.
-            if (error == true)
+            if (valid == true)
             {
                 try
                 {
