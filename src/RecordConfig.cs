@@ -131,8 +131,8 @@ namespace BridaFen.SymSuite.Config.DVMRe
                 _configControl.rbnRecQualityCam13Standard, _configControl.rbnRecQualityCam14Standard,
                 _configControl.rbnRecQualityCam15Standard, _configControl.rbnRecQualityCam16Standard };
             // Camera numbers in the XML are 1-based while the arrays are 0-based, so index i reads
-            // "Camera{i+1}". The loop bound must match the 16 entries in each array.
-            for (int i = 0; i < 16; i++)
+            // "Camera{i+1}".
+            for (int i = 0; i < highQuality.Length; i++)
             {
                 XmlNode RecordQuality = _configControl.GetNode("//GroupElement[@name='RecordQuality']/ParamElement[@name='Camera" + (i + 1) + "']");
                 // Stored quality codes are 2 = high, 1 = medium, 0 = standard. For any other value
@@ -166,7 +166,7 @@ namespace BridaFen.SymSuite.Config.DVMRe
                 _configControl.cmbCamera11TLRR, _configControl.cmbCamera12TLRR,
                 _configControl.cmbCamera13TLRR, _configControl.cmbCamera14TLRR,
                 _configControl.cmbCamera15TLRR, _configControl.cmbCamera16TLRR };
-            for (int i = 0; i < 16; i++)
+            for (int i = 0; i < cmbTLRRCamera.Length; i++)
             {
                 XmlNode Camera = _configControl.GetNode("//GroupElement[@name='TimelapseRecordRate']/ParamElement[@name='Camera"+(i+1)+"']");
                 cmbTLRRCamera[i].Text = GetRecordRate(Camera.Attributes.GetNamedItem("value").Value);
@@ -184,7 +184,7 @@ namespace BridaFen.SymSuite.Config.DVMRe
                 _configControl.cmbCamera11ARR, _configControl.cmbCamera12ARR,
                 _configControl.cmbCamera13ARR, _configControl.cmbCamera14ARR,
                 _configControl.cmbCamera15ARR, _configControl.cmbCamera16ARR };
-            for (int i = 0; i < 16; i++)
+            for (int i = 0; i < cmbARRCamera.Length; i++)
             {
                 XmlNode Camera = _configControl.GetNode("//GroupElement[@name='ActivityRecordRate']/ParamElement[@name='Camera" + (i + 1) + "']");
                 cmbARRCamera[i].Text = GetRecordRate(Camera.Attributes.GetNamedItem("value").Value); 
@@ -202,7 +202,7 @@ namespace BridaFen.SymSuite.Config.DVMRe
                 _configControl.cmbCamera11ERR, _configControl.cmbCamera12ERR,
                 _configControl.cmbCamera13ERR, _configControl.cmbCamera14ERR,
                 _configControl.cmbCamera15ERR, _configControl.cmbCamera16ERR };
-            for (int i = 0; i < 16; i++)
+            for (int i = 0; i < cmbERRCamera.Length; i++)
             {
                 XmlNode Camera = _configControl.GetNode("//GroupElement[@name='EventRecordRate']/ParamElement[@name='Camera" + (i + 1) + "']");
                 cmbERRCamera[i].Text = GetRecordRate(Camera.Attributes.GetNamedItem("value").Value); 

@@ -368,11 +368,9 @@ namespace BridaFen.SymSuite.Config.DVMRe
         {
             SetNode("//ParamElement[@name='CurrentMonth']", dtpDate.Value.Month.ToString());
             SetNode("//ParamElement[@name='CurrentDate']", dtpDate.Value.Day.ToString());
-            int fullYear = dtpDate.Value.Year;
             // Stored as years since 2000: 2024 gives "24", and 2005 gives "5" with no leading
             // zero. A year before 2000 gives a negative number.
-            int Year = fullYear - 2000;
-            SetNode("//ParamElement[@name='CurrentYear']", Year.ToString());			
+            SetNode("//ParamElement[@name='CurrentYear']", (dtpDate.Value.Year - 2000).ToString());			
         }
 
         private void rbnCamera1Disable_CheckedChanged(object sender, System.EventArgs e)
@@ -983,8 +981,7 @@ namespace BridaFen.SymSuite.Config.DVMRe
             // A path starting with "//" searches the whole document and takes the first match in
             // document order. Parameters that share a name across groups need a GroupElement step
             // to reach the intended one.
-            XmlNode TempNode = XmlDoc.SelectSingleNode(Xpath);
-            TempNode.Attributes.GetNamedItem("value").Value = Value;
+            XmlDoc.SelectSingleNode(Xpath).Attributes.GetNamedItem("value").Value = Value;
         }
 
         /// <summary>
@@ -993,8 +990,7 @@ namespace BridaFen.SymSuite.Config.DVMRe
         /// </summary>
         internal XmlNode GetNode(string Xpath)
         {
-            XmlNode TempNode = XmlDoc.SelectSingleNode(Xpath);
-            return TempNode;
+            return XmlDoc.SelectSingleNode(Xpath);
         }
         #endregion
 

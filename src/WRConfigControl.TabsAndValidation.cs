@@ -256,7 +256,7 @@ namespace BridaFen.SymSuite.Config.DVMRe
 			{
 				// The parse only tests that the text is a non-negative whole number within uint.
 				// Empty text also fails it, so leaving an empty box shows the message too.
-				uint test =uint.Parse(txtSMTPPort.Text);
+				uint.Parse(txtSMTPPort.Text);
 			}
 			catch
 			{
@@ -588,9 +588,7 @@ namespace BridaFen.SymSuite.Config.DVMRe
 		private bool ValidateIPAddress(string ipAddress)
 		{
 			bool ValidAddress=true;
-			char[] sep3=".".ToCharArray();
-			
-			string[] sIpAddress= ipAddress.Split(sep3);
+			string[] sIpAddress= ipAddress.Split('.');
 
 			// With a trailing dot, Split still yields four parts for "1.2.3.", so that case is
 			// rejected separately.
@@ -633,8 +631,7 @@ namespace BridaFen.SymSuite.Config.DVMRe
 		private bool isNumeric(string strText)
 		{
 			bool Numeric=strText.Length>0;
-			char[] chars = strText.ToCharArray();
-			foreach( char c in chars)
+			foreach( char c in strText)
 			{
                 if( !Char.IsDigit(c))
 				{

@@ -2,7 +2,6 @@ namespace BridaFen.SymSuite.Config.DVMRe
 {
   using System.ComponentModel;
   using System.Windows.Forms;
-  using Config.DVMRe;
 
   /// <summary>
   /// Windows Forms user control holding the settings panel. No field below has an initializer, so
