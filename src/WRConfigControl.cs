@@ -4,29 +4,13 @@ namespace BridaFen.SymSuite.Config.DVMRe
   using System.Windows.Forms;
 
   /// <summary>
-  /// Windows Forms user control holding the settings panel. No field below has an initializer, so
-  /// every reference field starts as null until something assigns it.
+  /// Windows Forms user control holding the settings panel.
   /// </summary>
   public partial class WRConfigControl : UserControl
   {
-    /// <summary>
-    /// Internal, so any type in the same assembly can read or replace this string; it starts as
-    /// null.
-    /// </summary>
     internal string dataTemplate;
-    /// <summary>
-    /// Starts as null, so code that reads it has to cope with that case before using it.
-    /// </summary>
     string _dataXml;
-    /// <summary>
-    /// No access modifier means private. Unlike the internal controls below, this tab control
-    /// cannot be reached directly from other types.
-    /// </summary>
     System.Windows.Forms.TabControl ConfigTab;
-    /// <summary>
-    /// Each settings object starts as null. It must be assigned before any member is used, or the
-    /// call throws NullReferenceException.
-    /// </summary>
     TimeDateConfig _tdConfig;
     AudioConfig _audioConfig;
     ArchiveConfig _archiveConfig;
@@ -40,9 +24,6 @@ namespace BridaFen.SymSuite.Config.DVMRe
     MacroConfig _macro;
     MotionDetectionConfig _motionDetection;
 
-    /// <summary>
-    /// Starts as null like the settings objects above and needs the same assignment before use.
-    /// </summary>
     SaveXmlToDevice _saveXmlToDevice;
     private System.Windows.Forms.TabPage tabTimeDate;
     private System.Windows.Forms.TabPage tabSequence;
@@ -51,30 +32,13 @@ namespace BridaFen.SymSuite.Config.DVMRe
     private System.Windows.Forms.TabPage tabMotionDetection;
     private System.Windows.Forms.TabPage tabCameraSetup;
     private System.Windows.Forms.TabPage tabAudioSetup;
-    /// <summary>
-    /// Controls marked internal can be reached from any type in the same assembly. Renaming,
-    /// retyping or removing one can break code outside this class even when nothing in this class
-    /// refers to it.
-    /// </summary>
     internal System.Windows.Forms.GroupBox groupBox1;
     internal System.Windows.Forms.GroupBox groupBox2;
     private System.Windows.Forms.Label lblTimeFormat;
-    /// <summary>
-    /// Windows Forms makes radio buttons exclusive only among siblings in the same parent
-    /// container. Each option group here works only while its buttons share a parent, so moving one
-    /// button to another panel or group box lets two options in a group be checked at once. A
-    /// RadioButton also starts unchecked, so a group can have nothing checked. Code reading a pair
-    /// must not assume that the second button is checked whenever the first is not.
-    /// </summary>
     internal System.Windows.Forms.RadioButton rbn12HrTime;
     internal System.Windows.Forms.RadioButton rbn24HrTime;
     internal System.Windows.Forms.GroupBox groupBox3;
     internal System.Windows.Forms.GroupBox groupBox4;
-    /// <summary>
-    /// DateTimePicker.Value is a DateTime and is never null. Time and date come from two separate
-    /// pickers, and each Value carries both a date and a time part, so the part wanted from each
-    /// has to be taken explicitly.
-    /// </summary>
     internal System.Windows.Forms.DateTimePicker dtpTime;
     internal System.Windows.Forms.GroupBox groupBox5;
     internal System.Windows.Forms.DateTimePicker dtpDate;
@@ -82,10 +46,6 @@ namespace BridaFen.SymSuite.Config.DVMRe
     internal System.Windows.Forms.GroupBox groupBox6;
     internal System.Windows.Forms.GroupBox groupBox7;
     internal System.Windows.Forms.GroupBox groupBox8;
-    /// <summary>
-    /// Server names are free text with no format check at the control, and either box may be left
-    /// blank.
-    /// </summary>
     internal System.Windows.Forms.TextBox txtPrimaryServer;
     internal System.Windows.Forms.TextBox txtBackupServer;
     private System.Windows.Forms.Label lblDateFormat;
@@ -110,10 +70,6 @@ namespace BridaFen.SymSuite.Config.DVMRe
     private System.Windows.Forms.Label lblAudio;
     internal System.Windows.Forms.RadioButton rbnAudioOn;
     internal System.Windows.Forms.RadioButton rbnAudioOff;
-    /// <summary>
-    /// Controls on a tab page that is not selected still exist and keep their values. Every option
-    /// on every page can therefore be read at any time, not only the visible ones.
-    /// </summary>
     internal System.Windows.Forms.TabControl tabControl1;
     private System.Windows.Forms.TabPage tabAlarmInput;
     private System.Windows.Forms.TabPage tabEnableDisable;
@@ -124,11 +80,6 @@ namespace BridaFen.SymSuite.Config.DVMRe
     private System.Windows.Forms.Label label4;
     internal System.Windows.Forms.RadioButton rbnAlarm2Enable;
     private System.Windows.Forms.Panel panel17;
-    /// <summary>
-    /// Sixteen alarm inputs, each with an enable pair here and an open and closed pair further
-    /// down: 16 × 2 × 2 = 64 radio buttons. The number in each name is the only thing linking a
-    /// button to its input.
-    /// </summary>
     internal System.Windows.Forms.RadioButton rbnAlarm1Disable;
     internal System.Windows.Forms.RadioButton rbnAlarm1Enable;
     private System.Windows.Forms.Label label20;
@@ -145,11 +96,6 @@ namespace BridaFen.SymSuite.Config.DVMRe
     internal System.Windows.Forms.RadioButton rbnAlarm6Enable;
     private System.Windows.Forms.Label label23;
     private System.Windows.Forms.Panel panel21;
-    /// <summary>
-    /// The Disable partners for alarm inputs 13 to 16 are declared much further down. Declaration
-    /// order has no effect on which buttons exclude each other; only the shared parent container
-    /// does.
-    /// </summary>
     internal System.Windows.Forms.RadioButton rbnAlarm16Enable;
     private System.Windows.Forms.Label label24;
     private System.Windows.Forms.Panel panel22;
@@ -194,10 +140,6 @@ namespace BridaFen.SymSuite.Config.DVMRe
     private System.Windows.Forms.Label lblAlarm2;
     internal System.Windows.Forms.RadioButton rbnAlarm2Open;
     private System.Windows.Forms.Panel panel16;
-    /// <summary>
-    /// Open and closed buttons for each of the 16 alarm inputs; each input's two buttons need a
-    /// shared parent to stay exclusive.
-    /// </summary>
     internal System.Windows.Forms.RadioButton rbnAlarm1Closed;
     internal System.Windows.Forms.RadioButton rbnAlarm1Open;
     private System.Windows.Forms.Label label19;
@@ -296,10 +238,6 @@ namespace BridaFen.SymSuite.Config.DVMRe
     private System.Windows.Forms.Label label72;
     private System.Windows.Forms.Label label73;
     private System.Windows.Forms.Panel panel35;
-    /// <summary>
-    /// Notification options are enable and disable pairs, each pair relying on a shared parent for
-    /// exclusivity.
-    /// </summary>
     internal System.Windows.Forms.RadioButton rbnVideoLossEnable;
     internal System.Windows.Forms.RadioButton rbnVideolossDisable;
     private System.Windows.Forms.Panel panel36;
@@ -394,11 +332,6 @@ namespace BridaFen.SymSuite.Config.DVMRe
     internal System.Windows.Forms.RadioButton rbnModeInterleaved;
     private System.Windows.Forms.GroupBox groupBox26;
     private System.Windows.Forms.Label label103;
-    /// <summary>
-    /// A ComboBox reports SelectedIndex as -1 and SelectedItem as null when nothing is chosen.
-    /// Every combo box in this class can be in that state, so a reader has to handle it before
-    /// using the value.
-    /// </summary>
     internal System.Windows.Forms.ComboBox cmbPreAlarmTime;
     private System.Windows.Forms.Label label104;
     private System.Windows.Forms.GroupBox groupBox27;
@@ -440,10 +373,6 @@ namespace BridaFen.SymSuite.Config.DVMRe
     private Label label126;
     private Panel panel73;
     private Label label127;
-    /// <summary>
-    /// Enable and disable per camera for cameras 1 to 16 make 32 radio buttons. They are declared
-    /// out of numeric order, so the number in the name, not the position, identifies the camera.
-    /// </summary>
     internal RadioButton rbnCam2DetectionEnable;
     internal RadioButton rbnCam1DetectionDisable;
     internal RadioButton rbnCam1DetectionEnable;
@@ -484,14 +413,7 @@ namespace BridaFen.SymSuite.Config.DVMRe
     private Label label136;
     internal RadioButton rbnActivityDetection;
     internal RadioButton rbnIntrusionDetection;
-    /// <summary>
-    /// May have nothing selected; see the rule on combo boxes above.
-    /// </summary>
     internal ComboBox cmbDetectionSensitivity;
-    /// <summary>
-    /// Four options in one set. If they share a parent, exactly one can be checked at a time,
-    /// unlike the relay check boxes at the end of the class.
-    /// </summary>
     internal RadioButton rbnDetectionRelayNone;
     internal RadioButton rbnDetectionRelay12;
     internal RadioButton rbnDetectionRelay2;
@@ -510,11 +432,6 @@ namespace BridaFen.SymSuite.Config.DVMRe
     private GroupBox groupBox18;
     internal Label label40;
     internal Panel panel75;
-    /// <summary>
-    /// The Disable partners for cameras 2 to 16 are declared much further down. As with the alarm
-    /// inputs, only the parent container ties a pair together, not where the fields sit in this
-    /// list.
-    /// </summary>
     internal RadioButton rbnCamera1Disable;
     internal RadioButton rbnCamera1Enable;
     private Label label41;
@@ -592,10 +509,6 @@ namespace BridaFen.SymSuite.Config.DVMRe
     private Label label164;
     internal Panel panel105;
     private Label label165;
-    /// <summary>
-    /// Yes and no per camera for cameras 1 to 16 make 32 radio buttons, declared out of numeric
-    /// order like the detection pairs.
-    /// </summary>
     internal RadioButton rbnCovertCam2Yes;
     internal RadioButton rbnCovertCam1No;
     internal RadioButton rbnCovertCam1Yes;
@@ -631,9 +544,6 @@ namespace BridaFen.SymSuite.Config.DVMRe
     private GroupBox groupBox34;
     private GroupBox groupBox35;
     private Label label169;
-    /// <summary>
-    /// Private, so only this class can attach handlers to the button or change it.
-    /// </summary>
     private Button btnOK;
     private TabPage tabPage3;
     private TabPage tabPage4;
@@ -659,10 +569,6 @@ namespace BridaFen.SymSuite.Config.DVMRe
     internal RadioButton rbnYYMMDD;
     internal RadioButton rbnDDMMYY;
     internal RadioButton rbnMMDDYY;
-    /// <summary>
-    /// Three quality buttons per camera for cameras 1 to 16: 16 × 3 = 48 radio buttons. Standard,
-    /// medium and high for one camera form one group, so all three must share a parent.
-    /// </summary>
     internal RadioButton rbnRecQualityCam11Medium;
     internal RadioButton rbnRecQualityCam11High;
     internal RadioButton rbnRecQualityCam9Medium;
@@ -687,11 +593,6 @@ namespace BridaFen.SymSuite.Config.DVMRe
     internal RadioButton rbnRecQualityCam1Standard;
     internal RadioButton rbnRecQualityCam13Standard;
     internal RadioButton rbnRecQualityCam16Standard;
-    /// <summary>
-    /// A TextBox accepts any characters, so the port arrives as a string and needs parsing before
-    /// it can be used as a number. A TCP port only fits 0 to 65535, so "70000" parses as an int but
-    /// is still out of range.
-    /// </summary>
     internal TextBox txtPort;
     internal TextBox txtBackupHost;
     internal TextBox txtPrimaryHost;
@@ -725,10 +626,6 @@ namespace BridaFen.SymSuite.Config.DVMRe
     private TabPage tabCameraTitles;
     private GroupBox groupBox14;
     internal RadioButton rbnKeyboardLock;
-    /// <summary>
-    /// Sixteen title boxes, one per camera 1 to 16, declared out of numeric order; 15 and 16 appear
-    /// further down. A TextBox has no length limit unless MaxLength is set.
-    /// </summary>
     internal TextBox txtCam8Title;
     internal TextBox txtCam7Title;
     internal TextBox txtCam6Title;
@@ -811,10 +708,6 @@ namespace BridaFen.SymSuite.Config.DVMRe
     private TabPage tabArchive;
     private Label label168;
     private Label label224;
-    /// <summary>
-    /// Baud rate lists for the two ports are separate controls, so each port can be given a
-    /// different rate.
-    /// </summary>
     internal ComboBox cmbPort2Baud;
     internal ComboBox cmbPort1Baud;
     private Label label176;
@@ -834,10 +727,6 @@ namespace BridaFen.SymSuite.Config.DVMRe
     private Label label231;
     internal ComboBox cmbMacroDay;
     private Panel panel121;
-    /// <summary>
-    /// TCP notification pairs. The enable and disable buttons for each event must share a parent to
-    /// exclude each other.
-    /// </summary>
     internal RadioButton rbnTCPArchiveNotifyDisable;
     internal RadioButton rbnTCPArchiveNotifyEnable;
     internal RadioButton rbnTCPRecNotifyDisable;
@@ -892,9 +781,6 @@ namespace BridaFen.SymSuite.Config.DVMRe
     internal RadioButton rbnActionRelayNone;
     internal RadioButton rbnActionRelay12;
     internal RadioButton rbnActionRelay2;
-    /// <summary>
-    /// Two choices that only exclude each other while they share a parent.
-    /// </summary>
     internal RadioButton rbnIntrusionAnd;
     internal RadioButton rbnIntrusionOr;
     private GroupBox AlarmAction;
@@ -924,10 +810,6 @@ namespace BridaFen.SymSuite.Config.DVMRe
     internal ComboBox cmbAlmRecordrate;
     internal ComboBox cmbPreeventDuration;
     internal ComboBox cmbPostEventDuration;
-    /// <summary>
-    /// One combo box per alarm input, 1 to 16, declared out of numeric order. As with every combo
-    /// box here, each may report SelectedIndex -1.
-    /// </summary>
     internal ComboBox cmbAlarm1;
     internal ComboBox cmbAlarm2;
     internal ComboBox cmbAlarm3;
@@ -945,10 +827,6 @@ namespace BridaFen.SymSuite.Config.DVMRe
     internal ComboBox cmbAlarm10;
     internal ComboBox cmbAlarm12;
     internal ComboBox cmbSignalGain;
-    /// <summary>
-    /// Three sets of per-camera combo boxes, 16 in each set: 3 × 16 = 48 boxes. The camera number
-    /// in each name ties a box to its camera, and any of them can have nothing selected.
-    /// </summary>
     internal ComboBox cmbCamera1TLRR;
     internal ComboBox cmbCamera2TLRR;
     internal ComboBox cmbCamera3TLRR;
@@ -1012,19 +890,11 @@ namespace BridaFen.SymSuite.Config.DVMRe
     internal Label label213;
     internal Label label216;
     internal Label label236;
-    /// <summary>
-    /// Hour, minute and macro are separate combo boxes. Any one of them may have nothing selected
-    /// while the others do, so they have to be checked one by one.
-    /// </summary>
     internal ComboBox cmbEventStartHour;
     internal ComboBox cmbEventStartMin;
     internal ComboBox cmbEventMacro;
     internal ComboBox cmbTCPMinutes;
     private Label label244;
-    /// <summary>
-    /// Same rule as the notification port: free text that has to be parsed and kept within 0 to
-    /// 65535.
-    /// </summary>
     internal TextBox txtSMTPPort;
     private TabPage tabFactorySettings;
     private TabPage tabFrontPanel;
@@ -1034,29 +904,13 @@ namespace BridaFen.SymSuite.Config.DVMRe
     internal ComboBox cmbDwellTime;
     private Label label1;
     internal ComboBox cmbCameraType;
-    /// <summary>
-    /// ErrorProvider shows an icon beside a control once SetError has given that control a message.
-    /// The icon stays until the error for that control is set again.
-    /// </summary>
     private ErrorProvider erpDeviceError;
-    /// <summary>
-    /// The monitor A and B boxes for camera setup, and the pair for time and date, are independent
-    /// in the same way. Each pair allows four combinations, including neither.
-    /// </summary>
     internal CheckBox chkCameraSetupMonB;
     internal CheckBox chkCameraSetupMonA;
     internal CheckBox chkTimeDateMonB;
     internal CheckBox chkTimeDateMonA;
-    /// <summary>
-    /// Check boxes do not clear each other. The two relays give four independent combinations:
-    /// neither, either one alone, or both.
-    /// </summary>
     internal CheckBox chkAlarmRelay2;
     internal CheckBox chkAlarmRelay1;
-    /// <summary>
-    /// Components added to this container are disposed when the container is disposed, so a
-    /// component created with it needs no separate Dispose call.
-    /// </summary>
     private System.ComponentModel.IContainer components;
 
     /// <summary>
