@@ -661,7 +661,7 @@ namespace BridaFen.SymSuite.Config.DVMRe
 			}
 			else if(Emailalm.Attributes.GetNamedItem("value").Value == "0")
 			{
-				_configControl.rbnAlmDisable.Checked = true;
+				_configControl.rbnAlarmDisable.Checked = true;
 			}
 			//read the email video loss notification setting
 			XmlNode Emailvl = _configControl.GetNode("//GroupElement[@name='EmailNotification']/ParamElement[@name='NotifyVidLoss']");
@@ -671,7 +671,7 @@ namespace BridaFen.SymSuite.Config.DVMRe
 			}
 			else if(Emailvl.Attributes.GetNamedItem("value").Value == "0")
 			{
-				_configControl.rbnVideolossDisable.Checked = true;
+				_configControl.rbnVideoLossDisable.Checked = true;
 			}
 			//read the email record notification setting
 			XmlNode Emailrecord = _configControl.GetNode("//GroupElement[@name='EmailNotification']/ParamElement[@name='NotifyRecord']");

@@ -66,7 +66,7 @@ namespace BridaFen.SymSuite.Config.DVMRe
             // were.
             if (RecordLock.Attributes.GetNamedItem("value").Value == "0")
             {
-                _configControl.rbnReclockOff.Checked = true;
+                _configControl.rbnRecLockOff.Checked = true;
             }
             else if (RecordLock.Attributes.GetNamedItem("value").Value == "1")
             {

@@ -459,12 +459,12 @@ namespace BridaFen.SymSuite.Config.DVMRe
 		/// Pre-event and post-event durations are keyed by the event camera and stored as the combo
 		/// text.
 		/// </summary>
-		private void cmbPreeventDuration_SelectedIndexChanged(object sender, System.EventArgs e)
+		private void cmbPreEventDuration_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
 			string CameraNumber = cmbEventCamera.Text;
 			if (CameraNumber.Length > 0 && !CameraNumber.Equals("0"))
 			{
-				SetNode("//GroupElement[@name='PreEventDuration']/ParamElement[@name='" + CameraNumber + "']", cmbPreeventDuration.Text);
+				SetNode("//GroupElement[@name='PreEventDuration']/ParamElement[@name='" + CameraNumber + "']", cmbPreEventDuration.Text);
 			}
 		}
 

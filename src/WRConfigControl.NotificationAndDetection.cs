@@ -28,7 +28,7 @@ namespace BridaFen.SymSuite.Config.DVMRe
             SetNode( "//GroupElement[@name='EmailNotification']/ParamElement[@name='NotifyVidLoss']", "1" );
         }
 
-        private void rbnVideolossDisable_CheckedChanged( object sender, System.EventArgs e )
+        private void rbnVideoLossDisable_CheckedChanged( object sender, System.EventArgs e )
         {
             SetNode( "//GroupElement[@name='EmailNotification']/ParamElement[@name='NotifyVidLoss']", "0" );
         
@@ -39,7 +39,7 @@ namespace BridaFen.SymSuite.Config.DVMRe
         
         }
 
-        private void rbnAlmDisable_CheckedChanged( object sender, System.EventArgs e )
+        private void rbnAlarmDisable_CheckedChanged( object sender, System.EventArgs e )
         {
             SetNode( "//GroupElement[@name='EmailNotification']/ParamElement[@name='NotifyAlarm']", "0" );
         }
@@ -525,12 +525,12 @@ namespace BridaFen.SymSuite.Config.DVMRe
             SetNode( "//GroupElement[@name='Record']/ParamElement[@name='RecordMode']", "2" );
         }
 
-        private void rbnRecLockOn_CheckedChanged_1( object sender, System.EventArgs e )
+        private void rbnRecLockOn_CheckedChanged( object sender, System.EventArgs e )
         {
             SetNode( "//GroupElement[@name='Record']/ParamElement[@name='RecordLock']", "1" );
         }
 
-        private void rbnReclockOff_CheckedChanged( object sender, System.EventArgs e )
+        private void rbnRecLockOff_CheckedChanged( object sender, System.EventArgs e )
         {
             SetNode( "//GroupElement[@name='Record']/ParamElement[@name='RecordLock']", "0" );
         }
@@ -724,7 +724,7 @@ namespace BridaFen.SymSuite.Config.DVMRe
                 cmbAssociated3.Text = GetCameraNumber( node.Attributes.GetNamedItem( "value" ).Value );
 
                 node = GetNode( "//GroupElement[@name='PreEventDuration']/ParamElement[@name='" + camNum + "']" );
-                cmbPreeventDuration.Text = node.Attributes.GetNamedItem( "value" ).Value;
+                cmbPreEventDuration.Text = node.Attributes.GetNamedItem( "value" ).Value;
 
                 node = GetNode( "//GroupElement[@name='PostEventDuration']/ParamElement[@name='" + camNum + "']" );
                 cmbPostEventDuration.Text = node.Attributes.GetNamedItem( "value" ).Value;

@@ -399,7 +399,7 @@ namespace BridaFen.SymSuite.Config.DVMRe
 
 					this.SetNode("//GroupElement[@name='EventCamera']/ParamElement[@name='"+sCam+"']", "1");
 					this.SetNode("//GroupElement[@name='TimelapseCamera']/ParamElement[@name='"+sCam+"']", "0");
-					this.cmbPreeventDuration.Enabled=true;
+					this.cmbPreEventDuration.Enabled=true;
 					this.cmbPostEventDuration.Enabled=true;
 					this.cmbAssociated1.Enabled=true;
 					this.cmbAssociated2.Enabled=true;
@@ -417,7 +417,7 @@ namespace BridaFen.SymSuite.Config.DVMRe
 				{
 					this.SetNode("//GroupElement[@name='TimelapseCamera']/ParamElement[@name='"+sCam+"']", "1");
 					this.SetNode("//GroupElement[@name='EventCamera']/ParamElement[@name='"+sCam+"']", "0");
-					this.cmbPreeventDuration.Enabled=false;
+					this.cmbPreEventDuration.Enabled=false;
 					this.cmbPostEventDuration.Enabled=false;
 					this.cmbAssociated1.Enabled=false;
 					this.cmbAssociated2.Enabled=false;
@@ -436,7 +436,7 @@ namespace BridaFen.SymSuite.Config.DVMRe
 
 					this.SetNode("//GroupElement[@name='EventCamera']/ParamElement[@name='"+sCam+"']", "1");
 					this.SetNode("//GroupElement[@name='TimelapseCamera']/ParamElement[@name='"+sCam+"']", "1");
-					this.cmbPreeventDuration.Enabled=true;
+					this.cmbPreEventDuration.Enabled=true;
 					this.cmbPostEventDuration.Enabled=true;
 					this.cmbAssociated1.Enabled=true;
 					this.cmbAssociated2.Enabled=true;

@@ -173,7 +173,7 @@ namespace DVMRe.Tests
                 c.cmbTCPMinutes.SelectedItem = 15;
                 c.rbnEmailNotification.Checked = true;
                 Assert.True(email.Visible && !tcp.Visible);
-                c.rbnAlmDisable.Checked = true;
+                c.rbnAlarmDisable.Checked = true;
                 c.rbnPowerupDisable.Checked = true;
                 c.txtEmailDomain2.Text = "example.net";
                 c.txtSMTPPort.Text = "587";
@@ -207,15 +207,15 @@ namespace DVMRe.Tests
                 c.cmbEventCamera.SelectedItem = "Camera2";
                 Assert.Equal(new[] { "EventCamera", "6", "8", "2", "2", "60" }, new[] {
                     c.cmbCameraType.Text, c.cmbAssociated1.Text, c.cmbAssociated2.Text, c.cmbAssociated3.Text,
-                    c.cmbPreeventDuration.Text, c.cmbPostEventDuration.Text });
+                    c.cmbPreEventDuration.Text, c.cmbPostEventDuration.Text });
                 c.cmbCameraType.SelectedItem = "TimeLapseCamera";
-                Assert.False(c.cmbPreeventDuration.Enabled || c.cmbPostEventDuration.Enabled || c.cmbAssociated3.Enabled);
+                Assert.False(c.cmbPreEventDuration.Enabled || c.cmbPostEventDuration.Enabled || c.cmbAssociated3.Enabled);
                 Assert.Equal("1", host.Param("TimelapseCamera", "Camera2"));
                 Assert.Equal("0", host.Param("EventCamera", "Camera2"));
                 c.cmbCameraType.SelectedItem = "Event+TimelapseCamera";
-                Assert.True(c.cmbPreeventDuration.Enabled && c.cmbPostEventDuration.Enabled && c.cmbAssociated1.Enabled);
+                Assert.True(c.cmbPreEventDuration.Enabled && c.cmbPostEventDuration.Enabled && c.cmbAssociated1.Enabled);
                 c.cmbAssociated1.SelectedItem = 12;
-                c.cmbPreeventDuration.SelectedItem = "9";
+                c.cmbPreEventDuration.SelectedItem = "9";
                 c.cmbPostEventDuration.SelectedItem = 90;
                 c.rbnRecQualityCam5High.Checked = true;
                 c.cmbCamera1TLRR.SelectedItem = "1.5";
